@@ -1,0 +1,27 @@
+using Android.Webkit;
+using Microsoft.Maui.Handlers;
+
+namespace Sydatra.Mobile.Consumer;
+using Platform = Microsoft.Maui.Platform;
+
+/// <summary>
+/// Страница для оплаты.
+/// </summary>
+internal class PayWebViewClient : Platform.MauiWebViewClient
+{
+    /// <summary>
+    /// Used for payment pages so that links which are not web addresses open in an installed app.
+    /// </summary>
+    public PayWebViewClient(WebViewHandler handler) : base(handler)
+    { }
+
+    public override bool ShouldOverrideUrlLoading(WebView? view, IWebResourceRequest? request)
+    {
+        // True means the link was consumed (the app could not be found and a toast was shown), so
+        // the web view must not load it itself.
+        var isStartService = WebPayHelper.OpenUrl(request.Url.ToString());
+        if (isStartService)
+            return isStartService;
+        return base.ShouldOverrideUrlLoading(view, request);
+    }
+}
