@@ -1,4 +1,3 @@
-using System = global::System;
 using System.CodeDom.Compiler;
 using System.Linq;
 

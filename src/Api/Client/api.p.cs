@@ -1,4 +1,3 @@
-using System = global::System;
 
 namespace Sydatra.Api.Client {
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "9.11.0.0 (Newtonsoft.Json v13.0.1.0)")]

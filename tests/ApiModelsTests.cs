@@ -1,0 +1,23 @@
+using Sydatra.Api.Client;
+using Xunit;
+
+public class ApiModelsTests
+{
+    [Fact]
+    public void CardInfoRoundTripsThroughItsJson()
+    {
+        var json = "{\"card\":{\"boardNumber\":\"B1\",\"code\":\"01AB\",\"id\":7,\"installationId\":3,\"isBlocked\":false,\"isDiscount\":true,\"isVirtual\":false,\"sellDate\":\"2026-12-01T10:30:00+03:00\"}," +
+                   "\"cardEmissionType\":1,\"sellDate\":\"2026-12-02T08:00:00+00:00\",\"photoUrl\":\"p\"}";
+
+        var info = CardInfoResponse.FromJson(CardInfoResponse.FromJson(json).ToJson());
+
+        Assert.Equal("01AB", info.Card.Code);
+        Assert.Equal(7, info.Card.Id);
+        Assert.False(info.Card.IsVirtual);
+        Assert.Null(info.Card.UserId);
+        Assert.Equal(new DateTimeOffset(2026, 12, 1, 10, 30, 0, TimeSpan.FromHours(3)), info.Card.SellDate);
+        Assert.Equal(CardEmissionType.BarcodeGenerate, info.CardEmissionType);
+        Assert.Equal(new DateTimeOffset(2026, 12, 2, 8, 0, 0, TimeSpan.Zero), info.SellDate);
+        Assert.Equal("p", info.PhotoUrl);
+    }
+}
