@@ -1,6 +1,7 @@
 using Sydatra.Api.Client;
 using Sydatra.Mobile.Consumer.Properties;
 using Newtonsoft.Json;
+using Splat;
 using System.Net;
 using System.Reactive.Subjects;
 
@@ -47,6 +48,7 @@ namespace Sydatra.Mobile.Consumer.Api
             // BehaviorSubject gives each new subscriber the stored token first, then every later
             // change.
             _authTokens = new BehaviorSubject<AuthToken>(_settings.AuthToken);
+            _authTokens.Subscribe(t => _client.DefaultRequestHeaders.Authorization = string.IsNullOrEmpty(t?.Token) ? null : new(t.Type!, t.Token));
 
             // Trimmed so that the appended path never produces a double slash.
             _serverAddress = _settings.ServerAddress.TrimEnd('/');
