@@ -7,6 +7,12 @@ namespace __XamlGeneratedCode__
 {
     public partial class __Type217E311B4FE833B1 : global::Microsoft.Maui.Controls.ResourceDictionary
     {
+        public __Type217E311B4FE833B1()
+        {
+            InitializeComponent();
+            Add("ContentPageBaseTemplate", new ControlTemplate(CreateBusyContent));
+        }
+
         private View CreateBusyContent()
         {
             var grid = new Grid
@@ -26,7 +32,7 @@ namespace __XamlGeneratedCode__
             indicator.SetBinding(ActivityIndicator.ColorProperty,
                 new Binding(".",
                     converter: FindResource("StringToColorConverter") as IValueConverter,
-                    source: Values.Color_Accent_Primary));
+                    source: Sydatra.Mobile.Consumer.Flavor.Values.Color_Accent_Primary));
             indicator.HorizontalOptions = LayoutOptions.Center;
             indicator.VerticalOptions = LayoutOptions.Center;
             grid.Children.Add(indicator);

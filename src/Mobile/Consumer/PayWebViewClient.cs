@@ -1,5 +1,6 @@
 using Android.Webkit;
 using Microsoft.Maui.Handlers;
+using WebView = Android.Webkit.WebView;
 
 namespace Sydatra.Mobile.Consumer;
 using Platform = Microsoft.Maui.Platform;

@@ -17,7 +17,7 @@ namespace Sydatra.Mobile.Consumer.ViewModels
 
             // The order view model is created fresh on every execution, so each accrual starts
             // with its own order.
-            AccrueAccountCommand = ReactiveCommand.Create(() => (ViewModelBase)new AccrueAccountViewModel(installation.Id, new OrderViewModel(Client, installation.Id)));
+            AccrueAccountCommand = ReactiveCommand.Create(() => (ViewModelBase)new AccrueAccountViewModel(installation.Id, new OrderViewModel(Client, installation.Id, null)));
 
             // Captured once at construction; a later change to the installation is not reflected.
             AllowAccount = installation.AllowAccount;

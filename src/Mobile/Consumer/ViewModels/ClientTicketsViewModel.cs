@@ -24,9 +24,9 @@ namespace Sydatra.Mobile.Consumer.ViewModels
                 // user picks a service.
                 if (installation.Integration.BuyTicketFlow.GetValueOrDefault() != default(BuyTicketFlow))
                 {
-                    return (ViewModelBase)new SelectTicketViewModel(installation.Id,null, new OrderViewModel(Client, installation.Id));
+                    return (ViewModelBase)new SelectTicketViewModel(installation.Id,null, new OrderViewModel(Client, installation.Id, null));
                 }
-                return (ViewModelBase)new SelectServiceViewModel(installation.Id, new OrderViewModel(Client, installation.Id));
+                return (ViewModelBase)new SelectServiceViewModel(installation.Id, new OrderViewModel(Client, installation.Id, null));
             } );
              // Both commands only produce the next view model; navigation happens while the view
              // is active and stops when the subscriptions are disposed.

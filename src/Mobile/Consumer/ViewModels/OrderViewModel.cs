@@ -117,7 +117,7 @@ namespace Sydatra.Mobile.Consumer.ViewModels
                     .Merge(ProcessOrderCommand.IsExecuting)
                     .DistinctUntilChanged()
                     .ObserveOn(RxApp.MainThreadScheduler)
-                    .ToProperty(this, _ => _.IsExecuting, false);
+                    .ToProperty(this, _ => _.IsExecuting, initialValue: false);
 
             TryAddToOrderCcommand.InvokeCommand(AddToOrderCommand);
             // Loads an existing order once at construction; later OrderId changes from order

@@ -28,7 +28,7 @@ namespace Sydatra.Mobile.Consumer.ViewModels
             _showTickets =
                 this.WhenAnyValue(_ => _.ClientInfo.Tickets)
                 .Select(a => a.Any())
-                .ToProperty(this, _ => _.ShowTickets, false);
+                .ToProperty(this, _ => _.ShowTickets, initialValue: false);
 
             ShowTicketsCommand = ReactiveCommand.Create<ViewModelBase>(() => 
                 new ClientTicketsViewModel(installation, clientInfo)

@@ -10,10 +10,11 @@ using System.Reactive.Linq;
 using System.Reactive.Subjects;
 using Microsoft.Maui.ApplicationModel;
 using Microsoft.Maui.ApplicationModel.Communication;
+using Sydatra.Mobile.Consumer.Flavor;
 
 namespace Sydatra.Mobile.Consumer.ViewModels
 {
-    public class ViewModelBase : ReactiveObject, IRoutableViewModel
+    public class ViewModelBase : ReactiveObject, IRoutableViewModel, IActivatableViewModel
     {
         public string UrlPathSegment
         {
@@ -45,6 +46,7 @@ namespace Sydatra.Mobile.Consumer.ViewModels
         public ReactiveCommand<Unit, IReadOnlyList<ViewModelBase>> GoHomeCommand { get; }
         public ReactiveCommand<Unit, bool> StartCommand { get; }
         public ReactiveCommand<string, bool> OpenUrlCommand { get; }
+        public ReactiveCommand<Unit, bool> OpenUserAgreementCommand { get; }
         public ReactiveCommand<string, bool> PhoneCallCommand { get; }
 
         [ObservableAsProperty] public bool IsExecuting { get; } = false;
@@ -118,6 +120,7 @@ namespace Sydatra.Mobile.Consumer.ViewModels
                 
                 return success;
             });
+            OpenUserAgreementCommand = ReactiveCommand.CreateFromObservable(() => OpenUrlCommand.Execute(Values.UserAgreementUrl));
 
             // Returns false without dialing when the device has no dialer, so callers can react.
             PhoneCallCommand = ReactiveCommand.Create<string, bool>(x =>

@@ -21,6 +21,6 @@ public partial class CitiesView : ContentPageBase<CitiesViewModel>
     {
         // Execute only runs once subscribed; the tapped item is cast to City, so the list must
         // hold City objects.
-        ViewModel.NavigateCommand.Execute(new InstallationsViewModel(((Api.Client.City)e.Item).Id)).Subscribe();
+        ViewModel.NavigateCommand.Execute(new InstallationsViewModel(((Sydatra.Api.Client.City)e.Item).Id)).Subscribe();
     }
 }

@@ -9,6 +9,12 @@ namespace Sydatra.Mobile.Consumer.Views;
 
 public partial class ClientInfoView : ContentPageBase<ClientInfoViewModel>
 {
+    public ClientInfoView()
+    {
+        InitializeComponent();
+        BindableLayout.SetItemTemplate(HistoryList, LoadDataTemplate());
+    }
+
     DataTemplate LoadDataTemplate()
     {
         // The factory runs once for each realized item, so every entry gets its own grid and
@@ -37,7 +43,7 @@ public partial class ClientInfoView : ContentPageBase<ClientInfoViewModel>
 
             var timeLabel = new Label
             {
-                Style = Resources["AccountTicketsLabelStyle"] as Style,
+                Style = Application.Current.Resources["AccountTicketsLabelStyle"] as Style,
                 HorizontalOptions = LayoutOptions.Start
             };
             Grid.SetRow(timeLabel, 0);
@@ -49,7 +55,7 @@ public partial class ClientInfoView : ContentPageBase<ClientInfoViewModel>
 
             var commentLabel = new Label
             {
-                Style = Resources["AccountTicketsLabelStyle"] as Style,
+                Style = Application.Current.Resources["AccountTicketsLabelStyle"] as Style,
                 HorizontalOptions = LayoutOptions.End
             };
             Grid.SetRow(commentLabel, 0);
@@ -59,7 +65,7 @@ public partial class ClientInfoView : ContentPageBase<ClientInfoViewModel>
 
             var goodNameLabel = new Label
             {
-                Style = Resources["AccountTicketsLabelStyle"] as Style,
+                Style = Application.Current.Resources["AccountTicketsLabelStyle"] as Style,
                 HorizontalOptions = LayoutOptions.Start
             };
             Grid.SetRow(goodNameLabel, 1);
@@ -69,7 +75,7 @@ public partial class ClientInfoView : ContentPageBase<ClientInfoViewModel>
 
             var payNameLabel = new Label
             {
-                Style = Resources["AccountTicketsLabelStyle"] as Style,
+                Style = Application.Current.Resources["AccountTicketsLabelStyle"] as Style,
                 HorizontalOptions = LayoutOptions.Start
             };
             Grid.SetRow(payNameLabel, 2);
@@ -79,7 +85,7 @@ public partial class ClientInfoView : ContentPageBase<ClientInfoViewModel>
 
             var priceLabel = new Label
             {
-                Style = Resources["AccountTicketsLabelStyle"] as Style,
+                Style = Application.Current.Resources["AccountTicketsLabelStyle"] as Style,
                 HorizontalOptions = LayoutOptions.End
             };
             Grid.SetRow(priceLabel, 2);
@@ -91,7 +97,7 @@ public partial class ClientInfoView : ContentPageBase<ClientInfoViewModel>
 
             var dividerLine = new Line
             {
-                Style = this.Resources["InstallationDividerLineStyle"] as Style,
+                Style = Application.Current.Resources["InstallationDividerLineStyle"] as Style,
                 HorizontalOptions = LayoutOptions.Fill,
                 VerticalOptions = LayoutOptions.End
             };

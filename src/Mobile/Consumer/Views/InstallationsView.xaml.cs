@@ -1,5 +1,4 @@
 using Sydatra.Api.Client;
-using Sydatra.Mobile.Consumer.Services;
 using Sydatra.Mobile.Consumer.ViewModels;
 using SydatraClient = Sydatra.Api.Client;
 
