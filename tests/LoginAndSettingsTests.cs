@@ -5,30 +5,34 @@ using Xunit;
 
 namespace Sydatra.Tests;
 
-public class LoginAndSettingsTests
+[Collection("server")]
+public class LoginAndSettingsTests(ServerFixture s)
 {
     [Fact]
-    public void LoginNeedsAPossiblePhoneAcceptedRulesAndAHexCardCode()
+    public async Task LoginNeedsAPossiblePhoneAcceptedRulesAndAHexCardCode()
     {
-        _ = Headless.App;
-        var login = new LoginViewModel { Phone = "9123456789" };
-        ICommand check = login.CheckPhoneCommand;
-        Assert.False(check.CanExecute(null));
-        login.AcceptRules = true;
-        Assert.True(check.CanExecute(null));
-        login.Phone = "91234";
-        Assert.False(check.CanExecute(null));
+        using var phone = await s.StartPhoneAsync();
+        await phone.Run(() =>
+        {
+            var login = new LoginViewModel { Phone = "9123456789" };
+            ICommand check = login.CheckPhoneCommand;
+            Assert.False(check.CanExecute(null));
+            login.AcceptRules = true;
+            Assert.True(check.CanExecute(null));
+            login.Phone = "91234";
+            Assert.False(check.CanExecute(null));
 
-        login.CardCode = "01 AB 02 EF";
-        Assert.True(login.IsCardCodeValid);
-        login.CardCode = "XYZ";
-        Assert.False(login.IsCardCodeValid);
+            login.CardCode = "01 AB 02 EF";
+            Assert.True(login.IsCardCodeValid);
+            login.CardCode = "XYZ";
+            Assert.False(login.IsCardCodeValid);
+        });
     }
 
     [Fact]
-    public void SettingsKeepTheTokenAndNeverReadNull()
+    public async Task SettingsKeepTheTokenAndNeverReadNull()
     {
-        _ = Headless.App;
+        using var phone = await s.StartPhoneAsync();
         var settings = new SettingsService { AuthToken = null };
         Assert.False(settings.AuthToken.IsValid);
 

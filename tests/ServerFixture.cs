@@ -30,6 +30,14 @@ public sealed class ServerFixture : IAsyncLifetime
         await _app.DisposeAsync();
     }
 
+    /// <summary>The phone stand-in with clean Preferences (or those of <paramref name="prefs"/>), the app started on it against this server.</summary>
+    public async Task<Phone.Handset> StartPhoneAsync(string prefs = null)
+    {
+        var phone = new Phone.Handset(prefs ?? Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".json"));
+        await phone.Start(BaseUrl);
+        return phone;
+    }
+
     /// <summary>The billing stand-in's payment, which only a test may make.</summary>
     public async Task MarkPaidAsync(int orderId)
     {

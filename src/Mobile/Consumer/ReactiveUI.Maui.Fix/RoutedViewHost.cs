@@ -38,13 +38,12 @@ public class RoutedViewHost : NavigationPage
         return true;
     }
 
+    /// <summary>
+    /// The pages follow later on the dispatcher, as a platform's navigation does, so that a stack
+    /// cleared and filled again by a page's view model reaches its last step before that page goes.
+    /// </summary>
     private void OnStackChanged(object? sender, NotifyCollectionChangedEventArgs e)
-    {
-        if (Dispatcher is { IsDispatchRequired: true } dispatcher)
-            dispatcher.Dispatch(Sync);
-        else
-            Sync();
-    }
+        => Dispatcher.Dispatch(Sync);
 
     /// <summary>
     /// Brings the pages in line with the router; a change made while syncing (a page that
