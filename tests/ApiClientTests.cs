@@ -16,8 +16,7 @@ public class ApiClientTests(ServerFixture s)
     async Task<JObject> SignIn(string phone)
     {
         ApiClientBase.Client.DefaultRequestHeaders.Authorization = null;
-        await Account.PhoneRegisterOrSignInAsync(new(null, null, null, null, null, null, null, phone, null));
-        var t = JObject.Parse(await (await Token(("grant_type", "password"), ("username", phone), ("password", s.Store.Codes[phone]))).Content.ReadAsStringAsync());
+        var t = await s.SignInAsync(phone);
         ApiClientBase.Client.DefaultRequestHeaders.Authorization = new((string)t["token_type"], (string)t["access_token"]);
         return t;
     }

@@ -1,5 +1,8 @@
 using Microsoft.AspNetCore.Builder;
 using Microsoft.Extensions.DependencyInjection;
+using Newtonsoft.Json.Linq;
+using Sydatra.Api.Client;
+using Sydatra.Mobile.Consumer.Api;
 using Sydatra.Stubs.ApiServer;
 using Xunit;
 
@@ -36,6 +39,25 @@ public sealed class ServerFixture : IAsyncLifetime
         var phone = new Phone.Handset(prefs ?? Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".json"));
         await phone.Start(BaseUrl);
         return phone;
+    }
+
+    /// <summary>Signs <paramref name="phone"/> in at the server as the app does (code sent, password grant); the token's JSON.</summary>
+    public async Task<JObject> SignInAsync(string phone)
+    {
+        await new AccountClient { BaseUrl = BaseUrl }.PhoneRegisterOrSignInAsync(new(null, null, null, null, null, null, null, phone, null));
+        using var http = new HttpClient();
+        var form = new Dictionary<string, string> { ["client_id"] = "Sydatra.Api", ["grant_type"] = "password", ["username"] = phone, ["password"] = Store.Codes[phone] };
+        return JObject.Parse(await (await http.PostAsync(BaseUrl + "/connect/token", new FormUrlEncodedContent(form))).Content.ReadAsStringAsync());
+    }
+
+    /// <summary>The phone started with <paramref name="phone"/> signed in and the city and venue saved, as after a sign-in and a restart.</summary>
+    public async Task<Phone.Handset> StartSignedInAsync(string phone, int? cityId = null, int? installationId = null)
+    {
+        var t = await SignInAsync(phone);
+        var handset = new Phone.Handset(Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".json"));
+        _ = new SettingsService { AuthToken = new AuthToken((string)t["access_token"], (string)t["refresh_token"], (int)t["expires_in"]), Phone = phone, CityId = cityId, InstallationId = installationId };
+        await handset.Start(BaseUrl);
+        return handset;
     }
 
     /// <summary>The billing stand-in's payment, which only a test may make.</summary>
