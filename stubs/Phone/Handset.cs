@@ -100,6 +100,8 @@ public sealed class Handset : IDisposable
     /// <summary>Starts the app against <paramref name="server"/> as the phone does: launches MainActivity, builds the app, creates its window, brings it to front.</summary>
     public Task Start(string server) => Run(() =>
     {
+        // Under a test runner ReactiveUI keeps the main-thread scheduler per thread: set it on the main thread too.
+        RxApp.MainThreadScheduler = new SynchronizationContextScheduler(_loop, false);
         new SettingsService().ServerAddress = server;
         Platform.CurrentActivity = new MainActivity();
         var app = (Application)MauiProgram.CreateMauiApp().Services.GetRequiredService<IApplication>();
@@ -128,6 +130,8 @@ public sealed class Handset : IDisposable
     /// <summary>Stops the main thread and gives back the dispatcher and scheduler that were set before.</summary>
     public void Dispose()
     {
+        // The app leaves the screen first, so the shown page deactivates and its timers stop.
+        _loop.Run(() => Window is null ? null : Window.Page = new ContentPage()).Wait();
         Toast.Shown -= _toast;
         DispatcherProvider.SetCurrent(_dispatcherBefore);
         RxApp.MainThreadScheduler = _schedulerBefore;

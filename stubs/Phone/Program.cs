@@ -27,9 +27,10 @@ _ = Task.Run(async () =>
     {
         var list = new List<object>();
         var text = await phone.Run(() => phone.Page is { } page ? Screen.Render(page, list) : "");
+        items = list; // the elements shown now, even when their text is unchanged
         if (text != shown)
         {
-            (shown, items, changed) = (text, list, DateTime.UtcNow);
+            (shown, changed) = (text, DateTime.UtcNow);
             Console.Write("\n" + text);
         }
         await Task.Delay(100);

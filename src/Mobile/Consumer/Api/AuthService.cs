@@ -144,9 +144,8 @@ namespace Sydatra.Mobile.Consumer.Api
             // ExpiresIn is in seconds, so 3600 gives a token that is valid for one hour from now.
             var tokens = new AuthToken(tokensRaw.AccessToken!,
                 tokensRaw.RefreshToken!, tokensRaw.ExpiresIn);
-            // Saved before the lime-token request, so storage holds the new token while that call
-            // runs.
-            _settings.AuthToken = tokens;
+            // Saved and published before the lime-token request, so that call carries the new token.
+            NextToken(tokens);
 
             tokens = await TryGetLimeTokenAsync(tokens);
             return NextToken(tokens);

@@ -236,7 +236,7 @@ public class ClientInfoViewModel : InstallationViewModelBase
 	/// </summary>
 	private async Task<bool> DropAccount()
 	{
-		var logout = await Application.Current.MainPage.DisplayAlert(Properties.Resources.DeleteAccount, Properties.Resources.AttentionAfterDeleting,
+		var logout = await Application.Current.MainPage.DisplayAlert(Properties.Resources.DeleteAccount, string.Format(Properties.Resources.AttentionAfterDeleting, DateTime.Today.AddDays(2)),
 			Properties.Resources.Delete, Properties.Resources.Cancel);
 		if (logout == false)
 		{

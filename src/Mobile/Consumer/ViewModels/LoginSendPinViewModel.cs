@@ -21,7 +21,7 @@ public class LoginSendPinViewModel : ViewModelBase
         Parent = parent;
 
         // Resend is allowed once the countdown is at 1 or below and at most three codes have been
-        // sent. Starting at 1, this gives two resends after the first send.
+        // sent. Starting at 1, this gives three resends after the first send, four sends in all.
         var canResendCode = this.WhenAnyValue(
             _ => _.CanResendCodeCounter,
             _ => _.CodeSentCounter,
@@ -47,7 +47,7 @@ public class LoginSendPinViewModel : ViewModelBase
             _ => _.CodeSentCounter,
             (x, y) => 
                 y <= 3 ? 
-                    x <= 1 ? Resources.LoginView_SendCodeAgain : string.Format(Resources.SendCodeIn0S, x) 
+                    x <= 1 ? Resources.LoginView_SendCodeAgain : string.Format(Resources.SendCodeIn0S, TimeSpan.FromSeconds(x)) 
                     : Resources.WeVTriedToSendCode4TimesPleaseCheckThePhoneNumberIfYouHaveNotReceivedAny121Yet
             ).ToPropertyEx(this, _ => _.ResendCodeText);
 

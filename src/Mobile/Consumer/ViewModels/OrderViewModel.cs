@@ -94,9 +94,8 @@ namespace Sydatra.Mobile.Consumer.ViewModels
             // resetting; before any order it is 0.
             _currentOrderPrice = this.WhenAnyValue(_ => _.CurrentOrder).Where(a => a != null).Select(a => a.Details.Sum(x => x.Price)).ToProperty(this, _ => _.CurrentOrderPrice);
 
-            // Requires an OrderId; AcceptRules is read at the moment OrderId changes, so toggling
-            // the rules alone does not re-evaluate this condition.
-            ProcessOrderCommand = ReactiveCommand.CreateFromTask<OnlineOrder>(() => client.ProcessOrderAsync(OrderId!.Value), this.WhenAnyValue(_ => _.OrderId).Select(a => a is { } && AcceptRules));
+            // Requires an OrderId and the rules accepted.
+            ProcessOrderCommand = ReactiveCommand.CreateFromTask<OnlineOrder>(() => client.ProcessOrderAsync(OrderId!.Value), this.WhenAnyValue(_ => _.OrderId, _ => _.AcceptRules, (id, rules) => id is { } && rules));
 
 
 

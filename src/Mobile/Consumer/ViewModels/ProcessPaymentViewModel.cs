@@ -19,12 +19,6 @@ namespace Sydatra.Mobile.Consumer.ViewModels
 
         void Init(CompositeDisposable d)
         {
-            // Starts payment processing once, as soon as an order id exists.
-            this.WhenAnyValue(_ => _.Order.OrderId).WhereNotNull().Take(1)
-                    .Select(_ => Unit.Default)
-                    .InvokeCommand(Order.ProcessOrderCommand)
-                    .DisposeWith(d);
-
             NavigateOnConfirm(d);
 
             Order.ProcessOrderCommand.Where(a => a.Status == OnlineOrderStatus.Sold)
@@ -58,6 +52,13 @@ namespace Sydatra.Mobile.Consumer.ViewModels
             {
                 CheckOrderPaymentText = x ? Resources.CheckingForPayment : Resources.CheckOrderPayment;
             }).DisposeWith(d);
+
+            // Starts payment processing once, as soon as an order id exists; last, so the
+            // subscriptions above see its result however fast it comes.
+            this.WhenAnyValue(_ => _.Order.OrderId).WhereNotNull().Take(1)
+                    .Select(_ => Unit.Default)
+                    .InvokeCommand(Order.ProcessOrderCommand)
+                    .DisposeWith(d);
         }
 
         /// <summary>
