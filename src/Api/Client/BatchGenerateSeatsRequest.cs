@@ -20,10 +20,10 @@ namespace Sydatra.Api.Client
         [Newtonsoft.Json.JsonProperty("parentId", Required = Newtonsoft.Json.Required.Always)]
         public int ParentId { get; }
     
-        [Newtonsoft.Json.JsonProperty("namePattern", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Include)]
+        [Newtonsoft.Json.JsonProperty("namePattern", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public string NamePattern { get; }
     
-        [Newtonsoft.Json.JsonProperty("seatType", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Include)]
+        [Newtonsoft.Json.JsonProperty("seatType", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public int? SeatType { get; }
     
         [Newtonsoft.Json.JsonProperty("firstRowNumber", Required = Newtonsoft.Json.Required.Always)]
