@@ -29,13 +29,13 @@ public class ReleaseClientsFromZoneRequest
     /// <summary>
     /// Omitted from output when null; its meaning then depends on UserSelectionMode and the server.
     /// </summary>
-    [global::Newtonsoft.Json.JsonPropertyAttribute("ids", Required = global::Newtonsoft.Json.Required.AllowNull, NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore)]
+    [global::Newtonsoft.Json.JsonPropertyAttribute("ids", Required = global::Newtonsoft.Json.Required.Default, NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore)]
     public System.Collections.Generic.IEnumerable<int> Ids { get; }
 
     /// <summary>
     /// Null leaves the key out, not sent as null.
     /// </summary>
-    [global::Newtonsoft.Json.JsonPropertyAttribute("serviceId", Required = global::Newtonsoft.Json.Required.AllowNull, NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore)]
+    [global::Newtonsoft.Json.JsonPropertyAttribute("serviceId", Required = global::Newtonsoft.Json.Required.Default, NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore)]
     public int? ServiceId { get; }
 
     /// <summary>
