@@ -24,7 +24,7 @@ public class ReturnServiceSellRequest
     /// <summary>
     /// Optional; null leaves the key out of the JSON.
     /// </summary>
-    [global::Newtonsoft.Json.JsonPropertyAttribute("comment", Required = global::Newtonsoft.Json.Required.AllowNull, NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore)]
+    [global::Newtonsoft.Json.JsonPropertyAttribute("comment", Required = global::Newtonsoft.Json.Required.Default, NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore)]
     public string Comment { get; }
 
     public string ToJson() => global::Newtonsoft.Json.JsonConvert.SerializeObject(this);
