@@ -22,7 +22,7 @@ public class SelectClientsInZoneRequest
     /// <summary>
     /// Null omits the key so the server sees no service restriction key at all.
     /// </summary>
-    [global::Newtonsoft.Json.JsonPropertyAttribute("serviceId", Required = global::Newtonsoft.Json.Required.AllowNull, NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore)]
+    [global::Newtonsoft.Json.JsonPropertyAttribute("serviceId", Required = global::Newtonsoft.Json.Required.Default, NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore)]
     public int? ServiceId { get; }
 
     /// <summary>
