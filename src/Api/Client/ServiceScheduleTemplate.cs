@@ -65,20 +65,20 @@ public class ServiceScheduleTemplate
     public bool Active { get; }
 
     /// <summary>
-    /// AllowNull lets the key be absent or null; NullValueHandling.Ignore omits it from output when
+    /// Default lets the key be absent or null; NullValueHandling.Ignore omits it from output when
     /// null, so an open bound is sent as no key at all.
     /// </summary>
-    [global::Newtonsoft.Json.JsonPropertyAttribute("activeFrom", Required = global::Newtonsoft.Json.Required.AllowNull, NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore)]
+    [global::Newtonsoft.Json.JsonPropertyAttribute("activeFrom", Required = global::Newtonsoft.Json.Required.Default, NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore)]
     public global::System.DateTimeOffset? ActiveFrom { get; }
 
-    [global::Newtonsoft.Json.JsonPropertyAttribute("activeTo", Required = global::Newtonsoft.Json.Required.AllowNull, NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore)]
+    [global::Newtonsoft.Json.JsonPropertyAttribute("activeTo", Required = global::Newtonsoft.Json.Required.Default, NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore)]
     public global::System.DateTimeOffset? ActiveTo { get; }
 
-    [global::Newtonsoft.Json.JsonPropertyAttribute("calendarId", Required = global::Newtonsoft.Json.Required.AllowNull, NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore)]
+    [global::Newtonsoft.Json.JsonPropertyAttribute("calendarId", Required = global::Newtonsoft.Json.Required.Default, NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore)]
     [global::System.ComponentModel.DataAnnotations.Range(0, 2147483647)]
     public int? CalendarId { get; }
 
-    [global::Newtonsoft.Json.JsonPropertyAttribute("dayTypeId", Required = global::Newtonsoft.Json.Required.AllowNull, NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore)]
+    [global::Newtonsoft.Json.JsonPropertyAttribute("dayTypeId", Required = global::Newtonsoft.Json.Required.Default, NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore)]
     [global::System.ComponentModel.DataAnnotations.Range(0, 2147483647)]
     public int? DayTypeId { get; }
 
