@@ -30,9 +30,12 @@ internal static class Tools
 
         // Normalize keeps the digits and turns letters into digits, e.g. "8 (912) 345-67-89"
         // becomes "89123456789".
+        var hasPlus = phone.TrimStart().StartsWith("+");
         phone = PhoneNumberUtil.Normalize(phone);
+        if (hasPlus)
+            phone = "+" + phone;
         // Numbers that cannot be possible are returned normalized, not formatted, so the caller
-        // still gets digits only.
+        // still gets digits only, after a leading plus if one was given.
         if (!phone.IsPossiblePhone(country))
             return phone;
 
