@@ -18,8 +18,8 @@ internal class PayWebViewClient : Platform.MauiWebViewClient
 
     public override bool ShouldOverrideUrlLoading(WebView? view, IWebResourceRequest? request)
     {
-        // True means the link was consumed (the app could not be found and a toast was shown), so
-        // the web view must not load it itself.
+        // True means the link was consumed (an app was started, or none was found and a toast was
+        // shown), so the web view must not load it itself.
         var isStartService = WebPayHelper.OpenUrl(request.Url.ToString());
         if (isStartService)
             return isStartService;

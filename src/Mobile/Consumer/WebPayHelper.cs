@@ -15,7 +15,7 @@ public class WebPayHelper
     /// Открывает страницу.
     /// </summary>
     /// <param name="url">Ссылка на страницу.</param>
-    /// <returns>Значение true, если приложение для открытия ссылки не найдено.</returns>
+    /// <returns>Значение true, если ссылка не должна открываться в web-странице.</returns>
     public static bool OpenUrl(string url)
     {
         // Every http and https link stays in the web view; other schemes, such as payment app
@@ -39,6 +39,6 @@ public class WebPayHelper
             // Returning true stops the web view from trying to load a scheme it cannot show.
             return true;
         }
-        return false;
+        return true;
     }
 }
