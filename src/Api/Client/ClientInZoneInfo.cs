@@ -36,32 +36,32 @@ public class ClientInZoneInfo
     /// <summary>
     /// Null keys are dropped on write, so round-tripping keeps absence, not explicit nulls.
     /// </summary>
-    [global::Newtonsoft.Json.JsonPropertyAttribute("userId", Required = global::Newtonsoft.Json.Required.AllowNull, NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore)]
+    [global::Newtonsoft.Json.JsonPropertyAttribute("userId", Required = global::Newtonsoft.Json.Required.Default, NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore)]
     public int? UserId { get; }
 
     [global::Newtonsoft.Json.JsonPropertyAttribute("cardId", Required = global::Newtonsoft.Json.Required.Always)]
     public int CardId { get; }
 
-    [global::Newtonsoft.Json.JsonPropertyAttribute("serviceName", Required = global::Newtonsoft.Json.Required.AllowNull, NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore)]
+    [global::Newtonsoft.Json.JsonPropertyAttribute("serviceName", Required = global::Newtonsoft.Json.Required.Default, NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore)]
     public string ServiceName { get; }
 
     /// <summary>
     /// Name parts are independently nullable; build display text from UserDisplayName or guard each
     /// part.
     /// </summary>
-    [global::Newtonsoft.Json.JsonPropertyAttribute("userName", Required = global::Newtonsoft.Json.Required.AllowNull, NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore)]
+    [global::Newtonsoft.Json.JsonPropertyAttribute("userName", Required = global::Newtonsoft.Json.Required.Default, NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore)]
     public string UserName { get; }
 
-    [global::Newtonsoft.Json.JsonPropertyAttribute("userSurname", Required = global::Newtonsoft.Json.Required.AllowNull, NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore)]
+    [global::Newtonsoft.Json.JsonPropertyAttribute("userSurname", Required = global::Newtonsoft.Json.Required.Default, NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore)]
     public string UserSurname { get; }
 
-    [global::Newtonsoft.Json.JsonPropertyAttribute("userPatronomic", Required = global::Newtonsoft.Json.Required.AllowNull, NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore)]
+    [global::Newtonsoft.Json.JsonPropertyAttribute("userPatronomic", Required = global::Newtonsoft.Json.Required.Default, NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore)]
     public string UserPatronomic { get; }
 
     [global::Newtonsoft.Json.JsonPropertyAttribute("serviceId", Required = global::Newtonsoft.Json.Required.Always)]
     public int ServiceId { get; }
 
-    [global::Newtonsoft.Json.JsonPropertyAttribute("cardUid", Required = global::Newtonsoft.Json.Required.AllowNull, NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore)]
+    [global::Newtonsoft.Json.JsonPropertyAttribute("cardUid", Required = global::Newtonsoft.Json.Required.Default, NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore)]
     public string CardUid { get; }
 
     /// <summary>
@@ -72,7 +72,7 @@ public class ClientInZoneInfo
     [global::System.ComponentModel.DataAnnotations.Required(AllowEmptyStrings = true)]
     public global::System.DateTimeOffset EnterTime { get; }
 
-    [global::Newtonsoft.Json.JsonPropertyAttribute("userDisplayName", Required = global::Newtonsoft.Json.Required.AllowNull, NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore)]
+    [global::Newtonsoft.Json.JsonPropertyAttribute("userDisplayName", Required = global::Newtonsoft.Json.Required.Default, NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore)]
     public string UserDisplayName { get; }
 
     public string ToJson() => global::Newtonsoft.Json.JsonConvert.SerializeObject(this);

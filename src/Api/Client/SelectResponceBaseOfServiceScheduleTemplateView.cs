@@ -19,7 +19,7 @@ public abstract class SelectResponceBaseOfServiceScheduleTemplateView
     /// <summary>
     /// Can be null when the server omits it; callers should treat null like an empty page.
     /// </summary>
-    [global::Newtonsoft.Json.JsonPropertyAttribute("data", Required = global::Newtonsoft.Json.Required.AllowNull, NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore)]
+    [global::Newtonsoft.Json.JsonPropertyAttribute("data", Required = global::Newtonsoft.Json.Required.Default, NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore)]
     public System.Collections.Generic.IEnumerable<ServiceScheduleTemplateView> Data { get; }
 
     [global::Newtonsoft.Json.JsonPropertyAttribute("total", Required = global::Newtonsoft.Json.Required.Always)]

@@ -18,7 +18,7 @@ public abstract class SelectResponceBaseOfServiceTariffView
     /// <summary>
     /// May be null when the server omits it; treat as an empty page.
     /// </summary>
-    [global::Newtonsoft.Json.JsonPropertyAttribute("data", Required = global::Newtonsoft.Json.Required.AllowNull, NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore)]
+    [global::Newtonsoft.Json.JsonPropertyAttribute("data", Required = global::Newtonsoft.Json.Required.Default, NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore)]
     public System.Collections.Generic.IEnumerable<ServiceTariffView> Data { get; }
 
     [global::Newtonsoft.Json.JsonPropertyAttribute("total", Required = global::Newtonsoft.Json.Required.Always)]

@@ -22,17 +22,17 @@ public class ServiceTariffFilter : CanWriteFilter
     /// <summary>
     /// Range starts at 1, unlike the 0 lower bound on other ids, but applies only under validation.
     /// </summary>
-    [global::Newtonsoft.Json.JsonPropertyAttribute("serviceTariffId", Required = global::Newtonsoft.Json.Required.AllowNull, NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore)]
+    [global::Newtonsoft.Json.JsonPropertyAttribute("serviceTariffId", Required = global::Newtonsoft.Json.Required.Default, NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore)]
     [global::System.ComponentModel.DataAnnotations.Range(1, 2147483647)]
     public int? ServiceTariffId { get; }
 
-    [global::Newtonsoft.Json.JsonPropertyAttribute("serviceId", Required = global::Newtonsoft.Json.Required.AllowNull, NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore)]
+    [global::Newtonsoft.Json.JsonPropertyAttribute("serviceId", Required = global::Newtonsoft.Json.Required.Default, NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore)]
     public int? ServiceId { get; }
 
     /// <summary>
     /// Null omits the key; an empty list is still sent as [].
     /// </summary>
-    [global::Newtonsoft.Json.JsonPropertyAttribute("serviceIds", Required = global::Newtonsoft.Json.Required.AllowNull, NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore)]
+    [global::Newtonsoft.Json.JsonPropertyAttribute("serviceIds", Required = global::Newtonsoft.Json.Required.Default, NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore)]
     public System.Collections.Generic.IEnumerable<int> ServiceIds { get; }
 
     /// <summary>
