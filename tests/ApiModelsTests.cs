@@ -20,4 +20,16 @@ public class ApiModelsTests
         Assert.Equal(new DateTimeOffset(2026, 12, 2, 8, 0, 0, TimeSpan.Zero), info.SellDate);
         Assert.Equal("p", info.PhotoUrl);
     }
+
+    [Fact]
+    public void OptionalNullsAreLeftOutAndReadBack()
+    {
+        var seats = BatchGenerateSeatsRequest.FromJson(new BatchGenerateSeatsRequest(1, 1, 2, 10, null, 5, null).ToJson());
+        Assert.Null(seats.NamePattern);
+        Assert.Null(seats.SeatType);
+
+        var release = ReleaseClientsFromZoneRequest.FromJson(new ReleaseClientsFromZoneRequest(DateTimeOffset.UnixEpoch, null, 3, DateTimeOffset.UnixEpoch, null, default).ToJson());
+        Assert.Null(release.Ids);
+        Assert.Null(release.ServiceId);
+    }
 }

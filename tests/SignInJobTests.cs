@@ -93,6 +93,14 @@ public class SignInJobTests(ServerFixture s)
     }
 
     [Fact]
+    public async Task AForeignNumberKeepsItsCountryCode()
+    {
+        using var phone = await s.StartPhoneAsync();
+        await ToPinAsync(phone, "+44 20 7946 0958");
+        Assert.True(s.Store.Codes.ContainsKey("+442079460958"));
+    }
+
+    [Fact]
     public async Task AStaleTokenAtStartResetsToLoginAndCallsCarryTheNewToken()
     {
         using var phone = new Handset(Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".json"));
