@@ -11,7 +11,7 @@ using Xunit;
 
 namespace Sydatra.Tests;
 
-/// <summary>Issue 9: city, venue and the venue page, signed in as the seeded client (its data is only read).</summary>
+/// <summary>City, venue and the venue page, signed in as the seeded client (its data is only read).</summary>
 [Collection("server")]
 public class VenueJobTests(ServerFixture s)
 {
