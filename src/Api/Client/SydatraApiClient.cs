@@ -47,7 +47,7 @@ namespace Sydatra.Api.Client
 
         public string ToJson() 
         {
-            return Newtonsoft.Json.JsonConvert.SerializeObject((object)this);
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this);
         }
 
         public static PreOrderEntryView FromJson(string data)
@@ -74,7 +74,7 @@ namespace Sydatra.Api.Client
 
         public string ToJson() 
         {
-            return Newtonsoft.Json.JsonConvert.SerializeObject((object)this);
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this);
         }
 
         public static SelectResponceBaseOfPreOrderData FromJson(string data)
@@ -93,7 +93,7 @@ namespace Sydatra.Api.Client
         
         public new string ToJson() 
         {
-            return Newtonsoft.Json.JsonConvert.SerializeObject((object)this);
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this);
         }
 
         public static PreOrderDataSelectResponce FromJson(string data)
@@ -128,7 +128,7 @@ namespace Sydatra.Api.Client
 
         public string ToJson() 
         {
-            return Newtonsoft.Json.JsonConvert.SerializeObject((object)this);
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this);
         }
 
         public static PreOrderData FromJson(string data)
@@ -197,7 +197,7 @@ namespace Sydatra.Api.Client
 
         public string ToJson() 
         {
-            return Newtonsoft.Json.JsonConvert.SerializeObject((object)this);
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this);
         }
 
         public static PreOrder FromJson(string data)
@@ -225,7 +225,7 @@ namespace Sydatra.Api.Client
 
         public string ToJson() 
         {
-            return Newtonsoft.Json.JsonConvert.SerializeObject((object)this);
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this);
         }
 
         public static SelectRequestBaseOfPreOrderFilter FromJson(string data)
@@ -244,7 +244,7 @@ namespace Sydatra.Api.Client
         
         public new string ToJson() 
         {
-            return Newtonsoft.Json.JsonConvert.SerializeObject((object)this);
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this);
         }
 
         public static PreOrdersSelectRequest FromJson(string data)
@@ -271,7 +271,7 @@ namespace Sydatra.Api.Client
 
         public new string ToJson() 
         {
-            return Newtonsoft.Json.JsonConvert.SerializeObject((object)this);
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this);
         }
 
         public static PreOrderFilter FromJson(string data)
@@ -298,7 +298,7 @@ namespace Sydatra.Api.Client
 
         public string ToJson() 
         {
-            return Newtonsoft.Json.JsonConvert.SerializeObject((object)this);
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this);
         }
 
         public static SelectResponceBaseOfPreOrderView FromJson(string data)
@@ -317,7 +317,7 @@ namespace Sydatra.Api.Client
         
         public new string ToJson() 
         {
-            return Newtonsoft.Json.JsonConvert.SerializeObject((object)this);
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this);
         }
 
         public static PreOrdersSelectResponce FromJson(string data)
@@ -364,7 +364,7 @@ namespace Sydatra.Api.Client
 
         public new string ToJson() 
         {
-            return Newtonsoft.Json.JsonConvert.SerializeObject((object)this);
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this);
         }
 
         public static PreOrderView FromJson(string data)
@@ -391,7 +391,7 @@ namespace Sydatra.Api.Client
 
         public string ToJson() 
         {
-            return Newtonsoft.Json.JsonConvert.SerializeObject((object)this);
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this);
         }
 
         public static SelectResponceBaseOfProcessingPaymentRuleView FromJson(string data)
@@ -410,7 +410,7 @@ namespace Sydatra.Api.Client
         
         public new string ToJson() 
         {
-            return Newtonsoft.Json.JsonConvert.SerializeObject((object)this);
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this);
         }
 
         public static ProcessingPaymentRulesSelectResponce FromJson(string data)
@@ -441,7 +441,7 @@ namespace Sydatra.Api.Client
 
         public new string ToJson() 
         {
-            return Newtonsoft.Json.JsonConvert.SerializeObject((object)this);
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this);
         }
 
         public static ProcessingPaymentRuleView FromJson(string data)
@@ -469,7 +469,7 @@ namespace Sydatra.Api.Client
 
         public string ToJson() 
         {
-            return Newtonsoft.Json.JsonConvert.SerializeObject((object)this);
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this);
         }
 
         public static SelectRequestBaseOfProcessingPaymentRuleFilter FromJson(string data)
@@ -488,7 +488,7 @@ namespace Sydatra.Api.Client
         
         public new string ToJson() 
         {
-            return Newtonsoft.Json.JsonConvert.SerializeObject((object)this);
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this);
         }
 
         public static ProcessingPaymentRulesSelectRequest FromJson(string data)
@@ -512,7 +512,7 @@ namespace Sydatra.Api.Client
 
         public new string ToJson() 
         {
-            return Newtonsoft.Json.JsonConvert.SerializeObject((object)this);
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this);
         }
 
         public static ProcessingPaymentRuleFilter FromJson(string data)
@@ -540,7 +540,7 @@ namespace Sydatra.Api.Client
 
         public string ToJson() 
         {
-            return Newtonsoft.Json.JsonConvert.SerializeObject((object)this);
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this);
         }
 
         public static CashdeskAcquiringDriver FromJson(string data)
@@ -623,7 +623,7 @@ namespace Sydatra.Api.Client
 
         public string ToJson() 
         {
-            return Newtonsoft.Json.JsonConvert.SerializeObject((object)this);
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this);
         }
 
         public static ProcessingTransactionCancellation FromJson(string data)
@@ -650,7 +650,7 @@ namespace Sydatra.Api.Client
 
         public string ToJson() 
         {
-            return Newtonsoft.Json.JsonConvert.SerializeObject((object)this);
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this);
         }
 
         public static SelectResponceBaseOfProcessingView FromJson(string data)
@@ -669,7 +669,7 @@ namespace Sydatra.Api.Client
         
         public new string ToJson() 
         {
-            return Newtonsoft.Json.JsonConvert.SerializeObject((object)this);
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this);
         }
 
         public static ProcessingsSelectResponce FromJson(string data)
