@@ -20,6 +20,6 @@ namespace Sydatra.Api.Client
             return Newtonsoft.Json.JsonConvert.DeserializeObject<T>(responseText_);
         }
 
-        protected static string Q(object value) => System.Uri.EscapeDataString(value is System.DateTimeOffset d ? d.ToString("o") : System.Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture) ?? "");
+        protected static string EscapeQueryValue(object value) => System.Uri.EscapeDataString(value is System.DateTimeOffset d ? d.ToString("o") : System.Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture) ?? "");
     }
 }

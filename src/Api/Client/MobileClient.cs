@@ -13,39 +13,39 @@ namespace Sydatra.Api.Client
             => SendAsync<GetInstallationsResponce>(HttpMethod.Post, "api/Mobile/GetInstallations", request);
 
         public Task<GetClientInfoResponce> GetClientInfoAsync(int installationId, string deviceId, System.Threading.CancellationToken cancellationToken)
-            => SendAsync<GetClientInfoResponce>(HttpMethod.Get, "api/Mobile/GetClientInfo?installationId=" + Q(installationId) + "&deviceId=" + Q(deviceId), null, cancellationToken);
+            => SendAsync<GetClientInfoResponce>(HttpMethod.Get, "api/Mobile/GetClientInfo?installationId=" + EscapeQueryValue(installationId) + "&deviceId=" + EscapeQueryValue(deviceId), null, cancellationToken);
 
         public Task<ICollection<BuyOperation>> GetBuyOperationsAsync(string deviceId, System.DateTimeOffset from, System.DateTimeOffset to, int installationId)
-            => SendAsync<ICollection<BuyOperation>>(HttpMethod.Get, "api/Mobile/GetBuyOperations?deviceId=" + Q(deviceId) + "&from=" + Q(from) + "&to=" + Q(to) + "&installationId=" + Q(installationId), null);
+            => SendAsync<ICollection<BuyOperation>>(HttpMethod.Get, "api/Mobile/GetBuyOperations?deviceId=" + EscapeQueryValue(deviceId) + "&from=" + EscapeQueryValue(from) + "&to=" + EscapeQueryValue(to) + "&installationId=" + EscapeQueryValue(installationId), null);
 
         public Task<ICollection<ServiceOperation>> GetServiceOperationsAsync(string deviceId, System.DateTimeOffset from, System.DateTimeOffset to, int installationId)
-            => SendAsync<ICollection<ServiceOperation>>(HttpMethod.Get, "api/Mobile/GetServiceOperations?deviceId=" + Q(deviceId) + "&from=" + Q(from) + "&to=" + Q(to) + "&installationId=" + Q(installationId), null);
+            => SendAsync<ICollection<ServiceOperation>>(HttpMethod.Get, "api/Mobile/GetServiceOperations?deviceId=" + EscapeQueryValue(deviceId) + "&from=" + EscapeQueryValue(from) + "&to=" + EscapeQueryValue(to) + "&installationId=" + EscapeQueryValue(installationId), null);
 
         public Task<ICollection<AccountTypeInfo>> GetAccountTypesAsync(int installationId)
-            => SendAsync<ICollection<AccountTypeInfo>>(HttpMethod.Get, "api/Mobile/GetAccountTypes?installationId=" + Q(installationId), null);
+            => SendAsync<ICollection<AccountTypeInfo>>(HttpMethod.Get, "api/Mobile/GetAccountTypes?installationId=" + EscapeQueryValue(installationId), null);
 
         public Task<GetServiciesResponce> GetServiciesAsync(GetServiciesRequest request)
             => SendAsync<GetServiciesResponce>(HttpMethod.Post, "api/Mobile/GetServicies", request);
 
         public Task<IEnumerable<ServiceTicketInfo>> GetServiceTicketsAsync(int integrationId, int? serviceId)
-            => SendAsync<IEnumerable<ServiceTicketInfo>>(HttpMethod.Get, "api/Mobile/GetServiceTickets?integrationId=" + Q(integrationId) + (serviceId == null ? "" : "&serviceId=" + Q(serviceId)), null);
+            => SendAsync<IEnumerable<ServiceTicketInfo>>(HttpMethod.Get, "api/Mobile/GetServiceTickets?integrationId=" + EscapeQueryValue(integrationId) + (serviceId == null ? "" : "&serviceId=" + EscapeQueryValue(serviceId)), null);
 
         public Task<OnlineOrder> RegiserOrderAsync(RegisterOrderRequest request)
             => SendAsync<OnlineOrder>(HttpMethod.Post, "api/Mobile/RegisterOrder", request);
 
         public Task<OrderResponce> GetOrderAsync(int orderId)
-            => SendAsync<OrderResponce>(HttpMethod.Get, "api/Mobile/GetOrder?orderId=" + Q(orderId), null);
+            => SendAsync<OrderResponce>(HttpMethod.Get, "api/Mobile/GetOrder?orderId=" + EscapeQueryValue(orderId), null);
 
         public Task<AddToOrderResponce> AddToOrderAsync(AddToOrderRequest request)
             => SendAsync<AddToOrderResponce>(HttpMethod.Post, "api/Mobile/AddToOrder", request);
 
         public Task<OrderResponce> RemoveFromOrderAsync(int detailId)
-            => SendAsync<OrderResponce>(HttpMethod.Post, "api/Mobile/RemoveFromOrder?detailId=" + Q(detailId), null);
+            => SendAsync<OrderResponce>(HttpMethod.Post, "api/Mobile/RemoveFromOrder?detailId=" + EscapeQueryValue(detailId), null);
 
         public Task<ConfirmOrderResponce> ConfirmOrderAsync(ConfirmOrderRequest request)
             => SendAsync<ConfirmOrderResponce>(HttpMethod.Post, "api/Mobile/ConfirmOrder", request);
 
         public Task<OnlineOrder> ProcessOrderAsync(int orderId)
-            => SendAsync<OnlineOrder>(HttpMethod.Post, "api/Mobile/ProcessOrder?orderId=" + Q(orderId), null);
+            => SendAsync<OnlineOrder>(HttpMethod.Post, "api/Mobile/ProcessOrder?orderId=" + EscapeQueryValue(orderId), null);
     }
 }
