@@ -38,10 +38,10 @@ public class ClientInfoViewModel : InstallationViewModelBase
 	public ClientInfoViewModel(int installationId): base(installationId)
 	{
 		this.GetClientInfoCommand = ReactiveCommand.CreateFromTask((int a) => this.Client.GetClientInfoAsync(a, "123", default(CancellationToken)));
-		((IObservable<GetClientInfoResponce>)this.GetClientInfoCommand).ToPropertyEx<ClientInfoViewModel, GetClientInfoResponce>(this, (Expression<Func<ClientInfoViewModel, GetClientInfoResponce>>)(_ => _.ClientInfo), false, null);
-		this.DropAcctountCommand = ReactiveCommand.CreateFromTask(DropAccount, ((IObservable<GetClientInfoResponce>)this.WhenAnyValue<ClientInfoViewModel, GetClientInfoResponce>((Expression<Func<ClientInfoViewModel, GetClientInfoResponce>>)(_ => _.ClientInfo))).Select(a => a is not null), (IScheduler)null);
+		this.GetClientInfoCommand.ToPropertyEx<ClientInfoViewModel, GetClientInfoResponce>(this, _ => _.ClientInfo, false, null);
+		this.DropAcctountCommand = ReactiveCommand.CreateFromTask(DropAccount, this.WhenAnyValue<ClientInfoViewModel, GetClientInfoResponce>(_ => _.ClientInfo).Select(a => a is not null), (IScheduler)null);
 	
-		((IObservable<string>)((IObservable<GetClientInfoResponce>)((IObservable<GetClientInfoResponce>)this.WhenAnyValue<ClientInfoViewModel, GetClientInfoResponce>((Expression<Func<ClientInfoViewModel, GetClientInfoResponce>>)(_ => _.ClientInfo))).Where(a => a != null)).Select(a =>
+		this.WhenAnyValue<ClientInfoViewModel, GetClientInfoResponce>(_ => _.ClientInfo).Where(a => a != null).Select(a =>
 			{
 				// Accounts are grouped by RightTypeId. Amount is the sum over the group.
 				// FirstExpiration and FirstExpirationSum come from the account with the earliest
@@ -87,20 +87,20 @@ public class ClientInfoViewModel : InstallationViewModelBase
 				}
 
 				return sb.ToString();
-			})).ToPropertyEx<ClientInfoViewModel, string>(this, (Expression<Func<ClientInfoViewModel, string>>)(_ => _.AccountText), false, null);
+			}).ToPropertyEx<ClientInfoViewModel, string>(this, _ => _.AccountText, false, null);
 	
 		// This one observable drives both the ShowAllAccounts flag and the ShowAllAccountsCommand
 		// canExecute. It is true only with more than one raw account, not more than one group, so
 		// two accounts of one type still enable the full list.
-		IObservable<bool> observable = ((IObservable<GetClientInfoResponce>)((IObservable<GetClientInfoResponce>)this.WhenAnyValue<ClientInfoViewModel, GetClientInfoResponce>((Expression<Func<ClientInfoViewModel, GetClientInfoResponce>>)(_ => _.ClientInfo))).Where(a => a != null)).Select(a => a.Accounts.Count() > 1);
+		IObservable<bool> observable = this.WhenAnyValue<ClientInfoViewModel, GetClientInfoResponce>(_ => _.ClientInfo).Where(a => a != null).Select(a => a.Accounts.Count() > 1);
 
-		observable.ToPropertyEx<ClientInfoViewModel, bool>(this, (Expression<Func<ClientInfoViewModel, bool>>)(_ => _.ShowAllAccounts), false, null);
+		observable.ToPropertyEx<ClientInfoViewModel, bool>(this, _ => _.ShowAllAccounts, false, null);
 
 		this.ShowAllAccountsCommand = ReactiveCommand.Create<ViewModelBase>(() => 
 			new ClientAccountsViewModel(Installation, ClientInfo), observable);
 		
-		((IObservable<CardView>)((IObservable<GetClientInfoResponce>)((IObservable<GetClientInfoResponce>)this.WhenAnyValue<ClientInfoViewModel, GetClientInfoResponce>((Expression<Func<ClientInfoViewModel, GetClientInfoResponce>>)(_ => _.ClientInfo))).WhereNotNull()).Select(a => a.Cards.Where(c => c.IsVirtual != true).OrderBy(c => (c.EmissionType != CardEmissionType.RfidWright) ? 1 : 0).ThenBy(c => c.SellDate).FirstOrDefault())).ToPropertyEx<ClientInfoViewModel, CardView>(this, (Expression<Func<ClientInfoViewModel, CardView>>)(_ => _.PrimaryCard), false, null);
-		((IObservable<bool>)((IObservable<CardView>)this.WhenAnyValue<ClientInfoViewModel, CardView>((Expression<Func<ClientInfoViewModel, CardView>>)(_ => _.PrimaryCard))).Select(a => a != null)).ToPropertyEx<ClientInfoViewModel, bool>(this, (Expression<Func<ClientInfoViewModel, bool>>)(_ => _.HasPrimaryCard), false, null);
+		this.WhenAnyValue<ClientInfoViewModel, GetClientInfoResponce>(_ => _.ClientInfo).WhereNotNull().Select(a => a.Cards.Where(c => c.IsVirtual != true).OrderBy(c => (c.EmissionType != CardEmissionType.RfidWright) ? 1 : 0).ThenBy(c => c.SellDate).FirstOrDefault()).ToPropertyEx<ClientInfoViewModel, CardView>(this, _ => _.PrimaryCard, false, null);
+		this.WhenAnyValue<ClientInfoViewModel, CardView>(_ => _.PrimaryCard).Select(a => a != null).ToPropertyEx<ClientInfoViewModel, bool>(this, _ => _.HasPrimaryCard, false, null);
 	
 		// Without a loaded installation there is no CityId, so the selection falls back to the
 		// city list instead of that city's installations. The result is sent through
@@ -124,20 +124,20 @@ public class ClientInfoViewModel : InstallationViewModelBase
 		this.AccrueAccountCommand = ReactiveCommand.Create<ViewModelBase>(() => 
 			new AccrueAccountViewModel(base.InstallationId, new OrderViewModel(this.Client, this.InstallationId, null)), null);
 	
-		((IObservable<bool>)((IObservable<InstallationInfo>)this.WhenAnyValue<ClientInfoViewModel, InstallationInfo>((Expression<Func<ClientInfoViewModel, InstallationInfo>>)(_ => _.Installation))).Select(a => a?.AllowAccount ?? false)).ToPropertyEx<ClientInfoViewModel, bool>(this, (Expression<Func<ClientInfoViewModel, bool>>)(_ => _.AllowAccount), false, null);
-		((IObservable<bool>)((IObservable<InstallationInfo>)this.WhenAnyValue<ClientInfoViewModel, InstallationInfo>((Expression<Func<ClientInfoViewModel, InstallationInfo>>)(_ => _.Installation))).Select(a => a?.AllowTickets ?? false)).ToPropertyEx<ClientInfoViewModel, bool>(this, (Expression<Func<ClientInfoViewModel, bool>>)(_ => _.AllowTickets), false, null);
+		this.WhenAnyValue<ClientInfoViewModel, InstallationInfo>(_ => _.Installation).Select(a => a?.AllowAccount ?? false).ToPropertyEx<ClientInfoViewModel, bool>(this, _ => _.AllowAccount, false, null);
+		this.WhenAnyValue<ClientInfoViewModel, InstallationInfo>(_ => _.Installation).Select(a => a?.AllowTickets ?? false).ToPropertyEx<ClientInfoViewModel, bool>(this, _ => _.AllowTickets, false, null);
 	
 		// Installation is dereferenced without a null check here. This relies on canExecute, which
 		// stays false until Installation is non-null. The flow setting picks the city-level ticket
 		// selector or the service selector, each with a fresh OrderViewModel.
 		this.BuyTicketCommand = ReactiveCommand.Create<ViewModelBase>(() =>
 			Installation.Integration.BuyTicketFlow == BuyTicketFlow.OrderFromCityLevel ? 
-				new SelectTicketViewModel(this.InstallationId, null, new OrderViewModel(this.Client, this.InstallationId, null)) : new SelectServiceViewModel(this.InstallationId, new OrderViewModel(this.Client, this.InstallationId, null)), ((IObservable<InstallationInfo>)this.WhenAnyValue<ClientInfoViewModel, InstallationInfo>((Expression<Func<ClientInfoViewModel, InstallationInfo>>)(_ => _.Installation))).Select(a => a != null));
+				new SelectTicketViewModel(this.InstallationId, null, new OrderViewModel(this.Client, this.InstallationId, null)) : new SelectServiceViewModel(this.InstallationId, new OrderViewModel(this.Client, this.InstallationId, null)), this.WhenAnyValue<ClientInfoViewModel, InstallationInfo>(_ => _.Installation).Select(a => a != null));
 		
 		this.ShowQrCommand = ReactiveCommand.Create<ViewModelBase>(() => 
-			new QrCodeViewModel(this.Installation, this.ClientInfo), ((IObservable<GetClientInfoResponce>)this.WhenAnyValue<ClientInfoViewModel, GetClientInfoResponce>((Expression<Func<ClientInfoViewModel, GetClientInfoResponce>>)(_ => _.ClientInfo))).Select(x => x != null));
+			new QrCodeViewModel(this.Installation, this.ClientInfo), this.WhenAnyValue<ClientInfoViewModel, GetClientInfoResponce>(_ => _.ClientInfo).Select(x => x != null));
 	
-		this.ShowTicketsCommand = ReactiveCommand.Create<ViewModelBase>(() => new ClientTicketsViewModel(Installation, ClientInfo), ((IObservable<GetClientInfoResponce>)this.WhenAnyValue<ClientInfoViewModel, GetClientInfoResponce>((Expression<Func<ClientInfoViewModel, GetClientInfoResponce>>)(_ => _.ClientInfo))).Select(x => x != null));
+		this.ShowTicketsCommand = ReactiveCommand.Create<ViewModelBase>(() => new ClientTicketsViewModel(Installation, ClientInfo), this.WhenAnyValue<ClientInfoViewModel, GetClientInfoResponce>(_ => _.ClientInfo).Select(x => x != null));
 	
 		// Both requests cover the last ten days through tomorrow, measured from local now. The end
 		// is one day ahead, presumably so operations dated later today in another offset still
@@ -150,8 +150,8 @@ public class ClientInfoViewModel : InstallationViewModelBase
 			return (buyOpers, item);
 		});
 
-		((IObservable<IEnumerable<HistoryOperationViewModel>>)((IObservable<ValueTuple<IEnumerable<BuyOperation>, IEnumerable<ServiceOperation>>>)this.ReloadHistoryCommand).Select(a => from x in a.Item1 orderby x.InstallationTime descending select new HistoryOperationViewModel(x))).ToPropertyEx<ClientInfoViewModel, IEnumerable<HistoryOperationViewModel>>(this, (Expression<Func<ClientInfoViewModel, IEnumerable<HistoryOperationViewModel>>>)(_ => _.BuyOperations), Enumerable.Empty<HistoryOperationViewModel>(), false, null);
-		((IObservable<IEnumerable<HistoryOperationViewModel>>)((IObservable<ValueTuple<IEnumerable<BuyOperation>, IEnumerable<ServiceOperation>>>)this.ReloadHistoryCommand).Select(a => from x in a.Item2 orderby x.InstallationTime descending select new HistoryOperationViewModel(x))).ToPropertyEx<ClientInfoViewModel, IEnumerable<HistoryOperationViewModel>>(this, (Expression<Func<ClientInfoViewModel, IEnumerable<HistoryOperationViewModel>>>)(_ => _.ServiceOperations), Enumerable.Empty<HistoryOperationViewModel>(), false, null);
+		this.ReloadHistoryCommand.Select(a => from x in a.Item1 orderby x.InstallationTime descending select new HistoryOperationViewModel(x)).ToPropertyEx<ClientInfoViewModel, IEnumerable<HistoryOperationViewModel>>(this, _ => _.BuyOperations, Enumerable.Empty<HistoryOperationViewModel>(), false, null);
+		this.ReloadHistoryCommand.Select(a => from x in a.Item2 orderby x.InstallationTime descending select new HistoryOperationViewModel(x)).ToPropertyEx<ClientInfoViewModel, IEnumerable<HistoryOperationViewModel>>(this, _ => _.ServiceOperations, Enumerable.Empty<HistoryOperationViewModel>(), false, null);
 	
 		// This is an identity command. It exists so the tab number flows through an observable
 		// into CurrentHistoryPage, which starts at 1 (ShowAllPage).
@@ -161,10 +161,10 @@ public class ClientInfoViewModel : InstallationViewModelBase
 			return result;
 		}, null);
 	
-		((IObservable<int>)this.SetHistoryTabPageCommand).ToPropertyEx<ClientInfoViewModel, int>(this, (Expression<Func<ClientInfoViewModel, int>>)(_ => _.CurrentHistoryPage), 1, false, null);
+		this.SetHistoryTabPageCommand.ToPropertyEx<ClientInfoViewModel, int>(this, _ => _.CurrentHistoryPage, 1, false, null);
 	
-		((IObservable<IEnumerable<HistoryOperationViewModel>>)this.WhenAnyValue<ClientInfoViewModel, IEnumerable<HistoryOperationViewModel>, int, IEnumerable<HistoryOperationViewModel>, IEnumerable<HistoryOperationViewModel>>((Expression<Func<ClientInfoViewModel, int>>)(_ => _.CurrentHistoryPage), (Expression<Func<ClientInfoViewModel, IEnumerable<HistoryOperationViewModel>>>)(_ => _.BuyOperations), (Expression<Func<ClientInfoViewModel, IEnumerable<HistoryOperationViewModel>>>)(_ => _.ServiceOperations), (int p, IEnumerable<HistoryOperationViewModel> b, IEnumerable<HistoryOperationViewModel> s) => (p != ShowAllPage) ? ((p == ShowBuyPage) ? b : s) : b.Concat(s))
-		         .Select(op => op.OrderByDescending(a => a.Time))).ToPropertyEx<ClientInfoViewModel, IEnumerable<HistoryOperationViewModel>>(this, (Expression<Func<ClientInfoViewModel, IEnumerable<HistoryOperationViewModel>>>)(_ => _.CurrentHistoryOperations), Enumerable.Empty<HistoryOperationViewModel>(), false, null);
+		this.WhenAnyValue<ClientInfoViewModel, IEnumerable<HistoryOperationViewModel>, int, IEnumerable<HistoryOperationViewModel>, IEnumerable<HistoryOperationViewModel>>(_ => _.CurrentHistoryPage, _ => _.BuyOperations, _ => _.ServiceOperations, (int p, IEnumerable<HistoryOperationViewModel> b, IEnumerable<HistoryOperationViewModel> s) => (p != ShowAllPage) ? ((p == ShowBuyPage) ? b : s) : b.Concat(s))
+		         .Select(op => op.OrderByDescending(a => a.Time)).ToPropertyEx<ClientInfoViewModel, IEnumerable<HistoryOperationViewModel>>(this, _ => _.CurrentHistoryOperations, Enumerable.Empty<HistoryOperationViewModel>(), false, null);
 	
 		// Identity command for the main tab. CurrentMainPage starts at 1, and the visibility flags
 		// below compare against the literals 1 to 3, which match ShowInfoPage, ShowHistoryPage and
@@ -175,10 +175,10 @@ public class ClientInfoViewModel : InstallationViewModelBase
 			return result;
 		}, null);
 	
-		((IObservable<int>)this.SetMainTabPageCommand).ToPropertyEx<ClientInfoViewModel, int>(this, (Expression<Func<ClientInfoViewModel, int>>)(_ => _.CurrentMainPage), 1, false, null);
-		((IObservable<bool>)((IObservable<int>)this.WhenAnyValue<ClientInfoViewModel, int>((Expression<Func<ClientInfoViewModel, int>>)(_ => _.CurrentMainPage))).Select(a => a == 1)).ToPropertyEx<ClientInfoViewModel, bool>(this, (Expression<Func<ClientInfoViewModel, bool>>)(_ => _.InfoPageVisible), false, null);
-		((IObservable<bool>)((IObservable<int>)this.WhenAnyValue<ClientInfoViewModel, int>((Expression<Func<ClientInfoViewModel, int>>)(_ => _.CurrentMainPage))).Select(a => a == 2)).ToPropertyEx<ClientInfoViewModel, bool>(this, (Expression<Func<ClientInfoViewModel, bool>>)(_ => _.HistoryPageVisible), false, null);
-		((IObservable<bool>)((IObservable<int>)this.WhenAnyValue<ClientInfoViewModel, int>((Expression<Func<ClientInfoViewModel, int>>)(_ => _.CurrentMainPage))).Select(a => a == 3)).ToPropertyEx<ClientInfoViewModel, bool>(this, (Expression<Func<ClientInfoViewModel, bool>>)(_ => _.SupportPageVisible), false, null);
+		this.SetMainTabPageCommand.ToPropertyEx<ClientInfoViewModel, int>(this, _ => _.CurrentMainPage, 1, false, null);
+		this.WhenAnyValue<ClientInfoViewModel, int>(_ => _.CurrentMainPage).Select(a => a == 1).ToPropertyEx<ClientInfoViewModel, bool>(this, _ => _.InfoPageVisible, false, null);
+		this.WhenAnyValue<ClientInfoViewModel, int>(_ => _.CurrentMainPage).Select(a => a == 2).ToPropertyEx<ClientInfoViewModel, bool>(this, _ => _.HistoryPageVisible, false, null);
+		this.WhenAnyValue<ClientInfoViewModel, int>(_ => _.CurrentMainPage).Select(a => a == 3).ToPropertyEx<ClientInfoViewModel, bool>(this, _ => _.SupportPageVisible, false, null);
 		
 		// The busy indicator covers client info and history loading, but not account deletion or
 		// navigation commands.
@@ -188,42 +188,42 @@ public class ClientInfoViewModel : InstallationViewModelBase
 			this.GetClientInfoCommand.IsExecuting
 		});
 		
-		((IObservable<InstallationInfo>)((IObservable<InstallationInfo>)this.WhenAnyValue<ClientInfoViewModel, InstallationInfo>((Expression<Func<ClientInfoViewModel, InstallationInfo>>)(x => x.Installation))).WhereNotNull()).Select(a => string.IsNullOrEmpty(a.Integration.ContactUrl) ? Values.ContactUrl : a.Integration.ContactUrl).ToPropertyEx<ClientInfoViewModel, string>(this, (Expression<Func<ClientInfoViewModel, string>>)(_ => _.ContactUrl), Values.ContactUrl, false, null);
-		((IObservable<InstallationInfo>)((IObservable<InstallationInfo>)this.WhenAnyValue<ClientInfoViewModel, InstallationInfo>((Expression<Func<ClientInfoViewModel, InstallationInfo>>)(x => x.Installation))).WhereNotNull()).Select(a => string.IsNullOrEmpty(a.Integration.ContactUrlText) ? Values.ContactUrlText : a.Integration.ContactUrlText).ToPropertyEx<ClientInfoViewModel, string>(this, (Expression<Func<ClientInfoViewModel, string>>)(_ => _.ContactUrlText), Values.ContactUrlText, false, null);
-		((IObservable<bool>)((IObservable<string>)this.WhenAnyValue<ClientInfoViewModel, string>((Expression<Func<ClientInfoViewModel, string>>)(x => x.ContactUrl))).Select(a => !string.IsNullOrWhiteSpace(a))).ToPropertyEx<ClientInfoViewModel, bool>(this, (Expression<Func<ClientInfoViewModel, bool>>)(_ => _.ContactUrlVisible), false, null);
-		((IObservable<InstallationInfo>)((IObservable<InstallationInfo>)this.WhenAnyValue<ClientInfoViewModel, InstallationInfo>((Expression<Func<ClientInfoViewModel, InstallationInfo>>)(x => x.Installation))).WhereNotNull()).Select(a => string.IsNullOrEmpty(a.Integration.ContactEmail) ? Values.ContactEmail : a.Integration.ContactEmail).ToPropertyEx<ClientInfoViewModel, string>(this, (Expression<Func<ClientInfoViewModel, string>>)(_ => _.ContactEmail), Values.ContactEmail, false, null);
+		this.WhenAnyValue<ClientInfoViewModel, InstallationInfo>(x => x.Installation).WhereNotNull().Select(a => string.IsNullOrEmpty(a.Integration.ContactUrl) ? Values.ContactUrl : a.Integration.ContactUrl).ToPropertyEx<ClientInfoViewModel, string>(this, _ => _.ContactUrl, Values.ContactUrl, false, null);
+		this.WhenAnyValue<ClientInfoViewModel, InstallationInfo>(x => x.Installation).WhereNotNull().Select(a => string.IsNullOrEmpty(a.Integration.ContactUrlText) ? Values.ContactUrlText : a.Integration.ContactUrlText).ToPropertyEx<ClientInfoViewModel, string>(this, _ => _.ContactUrlText, Values.ContactUrlText, false, null);
+		this.WhenAnyValue<ClientInfoViewModel, string>(x => x.ContactUrl).Select(a => !string.IsNullOrWhiteSpace(a)).ToPropertyEx<ClientInfoViewModel, bool>(this, _ => _.ContactUrlVisible, false, null);
+		this.WhenAnyValue<ClientInfoViewModel, InstallationInfo>(x => x.Installation).WhereNotNull().Select(a => string.IsNullOrEmpty(a.Integration.ContactEmail) ? Values.ContactEmail : a.Integration.ContactEmail).ToPropertyEx<ClientInfoViewModel, string>(this, _ => _.ContactEmail, Values.ContactEmail, false, null);
 		// ContactEmail is combined with Installation so the mail subject can include the venue and
 		// city names. The initial value uses the default address with empty names until the first
 		// non-blank email arrives.
-		this.WhenAnyValue<ClientInfoViewModel, (string mail, InstallationInfo inst), string, InstallationInfo>((Expression<Func<ClientInfoViewModel, string>>)(x => x.ContactEmail), (Expression<Func<ClientInfoViewModel, InstallationInfo>>)(_ => _.Installation), (string mail, InstallationInfo inst) => (mail, inst)).Where(a => !string.IsNullOrWhiteSpace(a.mail)).Select(a => ClientInfoViewModel.MailToUrl(a.mail, a.inst?.Name, a.inst?.CityName)).ToPropertyEx<ClientInfoViewModel, string>(this, (Expression<Func<ClientInfoViewModel, string>>)(_ => _.ContactEmailUrl), ClientInfoViewModel.MailToUrl(Values.ContactEmail, "", ""), false, null);
-		((IObservable<bool>)((IObservable<string>)this.WhenAnyValue<ClientInfoViewModel, string>((Expression<Func<ClientInfoViewModel, string>>)(x => x.ContactEmail))).Select(a => !string.IsNullOrWhiteSpace(a))).ToPropertyEx<ClientInfoViewModel, bool>(this, (Expression<Func<ClientInfoViewModel, bool>>)(_ => _.ContactEmailVisible), false, null);
-		((IObservable<InstallationInfo>)((IObservable<InstallationInfo>)this.WhenAnyValue<ClientInfoViewModel, InstallationInfo>((Expression<Func<ClientInfoViewModel, InstallationInfo>>)(x => x.Installation))).WhereNotNull()).Select(a => string.IsNullOrEmpty(a.Integration.AgreementUrl) ? Values.UserAgreementUrl : a.Integration.AgreementUrl).ToPropertyEx<ClientInfoViewModel, string>(this, (Expression<Func<ClientInfoViewModel, string>>)(_ => _.AgreementUrl), Values.UserAgreementUrl, false, null);
-		((IObservable<InstallationInfo>)((IObservable<InstallationInfo>)this.WhenAnyValue<ClientInfoViewModel, InstallationInfo>((Expression<Func<ClientInfoViewModel, InstallationInfo>>)(x => x.Installation))).WhereNotNull()).Select(a => string.IsNullOrEmpty(a.Integration.AgreementText) ? Properties.Resources.LoginView_TermsOfUse : a.Integration.AgreementText).ToPropertyEx<ClientInfoViewModel, string>(this, (Expression<Func<ClientInfoViewModel, string>>)(_ => _.AgreementText), Properties.Resources.LoginView_TermsOfUse, false, null);
-		((IObservable<InstallationInfo>)((IObservable<InstallationInfo>)this.WhenAnyValue<ClientInfoViewModel, InstallationInfo>((Expression<Func<ClientInfoViewModel, InstallationInfo>>)(x => x.Installation))).WhereNotNull()).Select(a => string.IsNullOrEmpty(a.Integration.ContactPhone) ? Values.ContactPhone : a.Integration.ContactPhone).ToPropertyEx<ClientInfoViewModel, string>(this, (Expression<Func<ClientInfoViewModel, string>>)(_ => _.ContactPhone), Values.ContactPhone, false, null);
-		((IObservable<string>)((IObservable<string>)((IObservable<string>)this.WhenAnyValue<ClientInfoViewModel, string>((Expression<Func<ClientInfoViewModel, string>>)(x => x.ContactPhone))).WhereNotNull()).Select(a => (DeviceInfo.Current.Platform == DevicePlatform.iOS) ? ("telprompt:" + a) : ("tel:" + a))).ToPropertyEx<ClientInfoViewModel, string>(this, (Expression<Func<ClientInfoViewModel, string>>)(_ => _.ContactPhoneUrl), (DeviceInfo.Current.Platform == DevicePlatform.iOS) ? ("telprompt:" + Values.ContactPhone) : ("tel:" + Values.ContactPhone), false, null);
-		((IObservable<bool>)((IObservable<string>)this.WhenAnyValue<ClientInfoViewModel, string>((Expression<Func<ClientInfoViewModel, string>>)(x => x.ContactPhone))).Select(a => !string.IsNullOrWhiteSpace(a))).ToPropertyEx<ClientInfoViewModel, bool>(this, (Expression<Func<ClientInfoViewModel, bool>>)(_ => _.ContactPhoneVisible), false, null);
-		((IObservable<InstallationInfo>)((IObservable<InstallationInfo>)this.WhenAnyValue<ClientInfoViewModel, InstallationInfo>((Expression<Func<ClientInfoViewModel, InstallationInfo>>)(x => x.Installation)))
-			.Where(a => !string.IsNullOrWhiteSpace(a?.Installation?.Coordinates))).Select(a => a.Installation.Coordinates).ToPropertyEx<ClientInfoViewModel, string>(this, (Expression<Func<ClientInfoViewModel, string>>)(_ => _.ContactGeo), null, false, null);
-		((IObservable<string>)((IObservable<string>)((IObservable<string>)this.WhenAnyValue<ClientInfoViewModel, string>((Expression<Func<ClientInfoViewModel, string>>)(x => x.ContactGeo))).WhereNotNull()).Select(a => (DeviceInfo.Current.Platform == DevicePlatform.iOS) ? ("maps:0,0?q=" + a) : ("geo:" + a))).ToPropertyEx<ClientInfoViewModel, string>(this, (Expression<Func<ClientInfoViewModel, string>>)(_ => _.ContactGeoUrl), null, false, null);
-		((IObservable<bool>)((IObservable<string>)this.WhenAnyValue<ClientInfoViewModel, string>((Expression<Func<ClientInfoViewModel, string>>)(x => x.ContactGeo))).Select(a => !string.IsNullOrWhiteSpace(a))).ToPropertyEx<ClientInfoViewModel, bool>(this, (Expression<Func<ClientInfoViewModel, bool>>)(_ => _.ContactGeoVisible), false, null);
-		((IObservable<InstallationInfo>)((IObservable<InstallationInfo>)this.WhenAnyValue<ClientInfoViewModel, InstallationInfo>((Expression<Func<ClientInfoViewModel, InstallationInfo>>)(x => x.Installation)))
-			.Where(a => !string.IsNullOrWhiteSpace(a?.Installation?.DetailsUrl?.ToString()))).Select(a => a.Installation.DetailsUrl.ToString()).ToPropertyEx<ClientInfoViewModel, string>(this, (Expression<Func<ClientInfoViewModel, string>>)(_ => _.InstallationUrl), null, false, null);
-		((IObservable<bool>)((IObservable<string>)this.WhenAnyValue<ClientInfoViewModel, string>((Expression<Func<ClientInfoViewModel, string>>)(x => x.InstallationUrl))).Select(a => !string.IsNullOrWhiteSpace(a))).ToPropertyEx<ClientInfoViewModel, bool>(this, (Expression<Func<ClientInfoViewModel, bool>>)(_ => _.InstallationUrlVisible), false, null);
+		this.WhenAnyValue<ClientInfoViewModel, (string mail, InstallationInfo inst), string, InstallationInfo>(x => x.ContactEmail, _ => _.Installation, (string mail, InstallationInfo inst) => (mail, inst)).Where(a => !string.IsNullOrWhiteSpace(a.mail)).Select(a => ClientInfoViewModel.MailToUrl(a.mail, a.inst?.Name, a.inst?.CityName)).ToPropertyEx<ClientInfoViewModel, string>(this, _ => _.ContactEmailUrl, ClientInfoViewModel.MailToUrl(Values.ContactEmail, "", ""), false, null);
+		this.WhenAnyValue<ClientInfoViewModel, string>(x => x.ContactEmail).Select(a => !string.IsNullOrWhiteSpace(a)).ToPropertyEx<ClientInfoViewModel, bool>(this, _ => _.ContactEmailVisible, false, null);
+		this.WhenAnyValue<ClientInfoViewModel, InstallationInfo>(x => x.Installation).WhereNotNull().Select(a => string.IsNullOrEmpty(a.Integration.AgreementUrl) ? Values.UserAgreementUrl : a.Integration.AgreementUrl).ToPropertyEx<ClientInfoViewModel, string>(this, _ => _.AgreementUrl, Values.UserAgreementUrl, false, null);
+		this.WhenAnyValue<ClientInfoViewModel, InstallationInfo>(x => x.Installation).WhereNotNull().Select(a => string.IsNullOrEmpty(a.Integration.AgreementText) ? Properties.Resources.LoginView_TermsOfUse : a.Integration.AgreementText).ToPropertyEx<ClientInfoViewModel, string>(this, _ => _.AgreementText, Properties.Resources.LoginView_TermsOfUse, false, null);
+		this.WhenAnyValue<ClientInfoViewModel, InstallationInfo>(x => x.Installation).WhereNotNull().Select(a => string.IsNullOrEmpty(a.Integration.ContactPhone) ? Values.ContactPhone : a.Integration.ContactPhone).ToPropertyEx<ClientInfoViewModel, string>(this, _ => _.ContactPhone, Values.ContactPhone, false, null);
+		this.WhenAnyValue<ClientInfoViewModel, string>(x => x.ContactPhone).WhereNotNull().Select(a => (DeviceInfo.Current.Platform == DevicePlatform.iOS) ? ("telprompt:" + a) : ("tel:" + a)).ToPropertyEx<ClientInfoViewModel, string>(this, _ => _.ContactPhoneUrl, (DeviceInfo.Current.Platform == DevicePlatform.iOS) ? ("telprompt:" + Values.ContactPhone) : ("tel:" + Values.ContactPhone), false, null);
+		this.WhenAnyValue<ClientInfoViewModel, string>(x => x.ContactPhone).Select(a => !string.IsNullOrWhiteSpace(a)).ToPropertyEx<ClientInfoViewModel, bool>(this, _ => _.ContactPhoneVisible, false, null);
+		this.WhenAnyValue<ClientInfoViewModel, InstallationInfo>(x => x.Installation)
+			.Where(a => !string.IsNullOrWhiteSpace(a?.Installation?.Coordinates)).Select(a => a.Installation.Coordinates).ToPropertyEx<ClientInfoViewModel, string>(this, _ => _.ContactGeo, null, false, null);
+		this.WhenAnyValue<ClientInfoViewModel, string>(x => x.ContactGeo).WhereNotNull().Select(a => (DeviceInfo.Current.Platform == DevicePlatform.iOS) ? ("maps:0,0?q=" + a) : ("geo:" + a)).ToPropertyEx<ClientInfoViewModel, string>(this, _ => _.ContactGeoUrl, null, false, null);
+		this.WhenAnyValue<ClientInfoViewModel, string>(x => x.ContactGeo).Select(a => !string.IsNullOrWhiteSpace(a)).ToPropertyEx<ClientInfoViewModel, bool>(this, _ => _.ContactGeoVisible, false, null);
+		this.WhenAnyValue<ClientInfoViewModel, InstallationInfo>(x => x.Installation)
+			.Where(a => !string.IsNullOrWhiteSpace(a?.Installation?.DetailsUrl?.ToString())).Select(a => a.Installation.DetailsUrl.ToString()).ToPropertyEx<ClientInfoViewModel, string>(this, _ => _.InstallationUrl, null, false, null);
+		this.WhenAnyValue<ClientInfoViewModel, string>(x => x.InstallationUrl).Select(a => !string.IsNullOrWhiteSpace(a)).ToPropertyEx<ClientInfoViewModel, bool>(this, _ => _.InstallationUrlVisible, false, null);
 		
 		// Each subscription below is tied to activation and disposed on deactivation. Client info
 		// is re-requested whenever InstallationId changes, including once on every activation.
 		// History reloads each time the history tab becomes visible, not once per screen.
 		this.WhenActivated(delegate(CompositeDisposable d)
 		{
-			this.WhenAnyValue<ClientInfoViewModel, int>((Expression<Func<ClientInfoViewModel, int>>)(_ => _.InstallationId)).InvokeCommand(this.GetClientInfoCommand).DisposeWith<IDisposable>(d);
+			this.WhenAnyValue<ClientInfoViewModel, int>(_ => _.InstallationId).InvokeCommand(this.GetClientInfoCommand).DisposeWith<IDisposable>(d);
 			this.SelectInstallationCommand.InvokeCommand(this.NavigateAndResetCommand).DisposeWith<IDisposable>(d);
 			this.AccrueAccountCommand.InvokeCommand(this.NavigateCommand).DisposeWith<IDisposable>(d);
 			this.BuyTicketCommand.InvokeCommand(this.NavigateCommand).DisposeWith<IDisposable>(d);
 			this.ShowQrCommand.InvokeCommand(this.NavigateCommand).DisposeWith<IDisposable>(d);
 			this.ShowTicketsCommand.InvokeCommand(this.NavigateCommand).DisposeWith<IDisposable>(d);
 			this.ShowAllAccountsCommand.InvokeCommand(this.NavigateCommand).DisposeWith<IDisposable>(d);
-			((IObservable<bool>)this.DropAcctountCommand).Where(a => a).Select<bool, ViewModelBase>(a => new LoginViewModel()).InvokeCommand(this.NavigateAndResetCommand).DisposeWith<IDisposable>(d);
-			((IObservable<bool>)this.WhenAnyValue<ClientInfoViewModel, bool>((Expression<Func<ClientInfoViewModel, bool>>)(_ => _.HistoryPageVisible))).Where(a => a).Select(a => Unit.Default).InvokeCommand(this.ReloadHistoryCommand).DisposeWith<IDisposable>(d);
+			this.DropAcctountCommand.Where(a => a).Select<bool, ViewModelBase>(a => new LoginViewModel()).InvokeCommand(this.NavigateAndResetCommand).DisposeWith<IDisposable>(d);
+			this.WhenAnyValue<ClientInfoViewModel, bool>(_ => _.HistoryPageVisible).Where(a => a).Select(a => Unit.Default).InvokeCommand(this.ReloadHistoryCommand).DisposeWith<IDisposable>(d);
 		});
 	}
 
