@@ -39,7 +39,7 @@ public class ClientInfoViewModel : InstallationViewModelBase
 	{
 		this.GetClientInfoCommand = ReactiveCommand.CreateFromTask((int a) => this.Client.GetClientInfoAsync(a, "123", default(CancellationToken)));
 		this.GetClientInfoCommand.ToPropertyEx<ClientInfoViewModel, GetClientInfoResponce>(this, _ => _.ClientInfo, false, null);
-		this.DropAcctountCommand = ReactiveCommand.CreateFromTask(DropAccount, this.WhenAnyValue<ClientInfoViewModel, GetClientInfoResponce>(_ => _.ClientInfo).Select(a => a is not null), (IScheduler)null);
+		this.DropAcctountCommand = ReactiveCommand.CreateFromTask(DropAccount, this.WhenAnyValue<ClientInfoViewModel, GetClientInfoResponce>(_ => _.ClientInfo).Select(a => a is not null), null);
 	
 		this.WhenAnyValue<ClientInfoViewModel, GetClientInfoResponce>(_ => _.ClientInfo).Where(a => a != null).Select(a =>
 			{
@@ -110,13 +110,11 @@ public class ClientInfoViewModel : InstallationViewModelBase
 			ViewModelBase result;
 			if (Installation != null)
 			{
-				ViewModelBase viewModelBase = new InstallationsViewModel(Installation.CityId);
-				result = viewModelBase;
+				result = new InstallationsViewModel(Installation.CityId);
 			}
 			else
 			{
-				ViewModelBase viewModelBase = new CitiesViewModel();
-				result = viewModelBase;
+				result = new CitiesViewModel();
 			}
 			return result;
 		}, null);
@@ -157,8 +155,7 @@ public class ClientInfoViewModel : InstallationViewModelBase
 		// into CurrentHistoryPage, which starts at 1 (ShowAllPage).
 		this.SetHistoryTabPageCommand = ReactiveCommand.Create<int, int>(delegate(int a)
 		{
-			int result = a;
-			return result;
+			return a;
 		}, null);
 	
 		this.SetHistoryTabPageCommand.ToPropertyEx<ClientInfoViewModel, int>(this, _ => _.CurrentHistoryPage, 1, false, null);
@@ -171,8 +168,7 @@ public class ClientInfoViewModel : InstallationViewModelBase
 		// ShowSupportPage.
 		this.SetMainTabPageCommand = ReactiveCommand.Create<int, int>(delegate(int a)
 		{
-			int result = a;
-			return result;
+			return a;
 		}, null);
 	
 		this.SetMainTabPageCommand.ToPropertyEx<ClientInfoViewModel, int>(this, _ => _.CurrentMainPage, 1, false, null);
@@ -182,7 +178,7 @@ public class ClientInfoViewModel : InstallationViewModelBase
 		
 		// The busy indicator covers client info and history loading, but not account deletion or
 		// navigation commands.
-		this.IsExecutingSource.AddRange((IEnumerable<IObservable<bool>>)new IObservable<bool>[]
+		this.IsExecutingSource.AddRange(new IObservable<bool>[]
 		{
 			this.ReloadHistoryCommand.IsExecuting,
 			this.GetClientInfoCommand.IsExecuting
@@ -247,10 +243,8 @@ public class ClientInfoViewModel : InstallationViewModelBase
 		await Application.Current.MainPage.DisplayAlert(Properties.Resources.AccountDelitionEnqueued, 
 			string.Format(Properties.Resources.AccountDeletionTakesTwoDaysYourAccountWouldBeRemovedFromDeletionQueueIfYouWouldLoginAgainTill0YyyyMMDd, DateTime.Today.AddDays(2)), Properties.Resources.ISee);
 		
-		var auth = Locator.Current.GetService<AuthService>();
-		auth.ResetAuth();
-		var settings = Locator.Current.GetService<SettingsService>();
-		settings.Phone = null;
+		Locator.Current.GetService<AuthService>().ResetAuth();
+		Locator.Current.GetService<SettingsService>().Phone = null;
 		return true;
 	}
 
