@@ -28,8 +28,8 @@ public class ClientInfoViewModel : InstallationViewModelBase
 	public int ShowServicePage { get; } = 3;
 	
 	/// <summary>
-	/// Main tab numbers. The visibility flags test the same values as literals, so changing one
-	/// here requires changing both places.
+	/// Main tab numbers. CurrentMainPage starts at ShowInfoPage, and the visibility flags test
+	/// these values.
 	/// </summary>
 	public int ShowInfoPage { get; } = 1;
 	public int ShowHistoryPage { get; } = 2;
@@ -152,29 +152,28 @@ public class ClientInfoViewModel : InstallationViewModelBase
 		this.ReloadHistoryCommand.Select(a => from x in a.Item2 orderby x.InstallationTime descending select new HistoryOperationViewModel(x)).ToPropertyEx<ClientInfoViewModel, IEnumerable<HistoryOperationViewModel>>(this, _ => _.ServiceOperations, Enumerable.Empty<HistoryOperationViewModel>(), false, null);
 	
 		// This is an identity command. It exists so the tab number flows through an observable
-		// into CurrentHistoryPage, which starts at 1 (ShowAllPage).
+		// into CurrentHistoryPage, which starts at ShowAllPage.
 		this.SetHistoryTabPageCommand = ReactiveCommand.Create<int, int>(delegate(int a)
 		{
 			return a;
 		}, null);
 	
-		this.SetHistoryTabPageCommand.ToPropertyEx<ClientInfoViewModel, int>(this, _ => _.CurrentHistoryPage, 1, false, null);
+		this.SetHistoryTabPageCommand.ToPropertyEx<ClientInfoViewModel, int>(this, _ => _.CurrentHistoryPage, ShowAllPage, false, null);
 	
 		this.WhenAnyValue<ClientInfoViewModel, IEnumerable<HistoryOperationViewModel>, int, IEnumerable<HistoryOperationViewModel>, IEnumerable<HistoryOperationViewModel>>(_ => _.CurrentHistoryPage, _ => _.BuyOperations, _ => _.ServiceOperations, (int p, IEnumerable<HistoryOperationViewModel> b, IEnumerable<HistoryOperationViewModel> s) => (p != ShowAllPage) ? ((p == ShowBuyPage) ? b : s) : b.Concat(s))
 		         .Select(op => op.OrderByDescending(a => a.Time)).ToPropertyEx<ClientInfoViewModel, IEnumerable<HistoryOperationViewModel>>(this, _ => _.CurrentHistoryOperations, Enumerable.Empty<HistoryOperationViewModel>(), false, null);
 	
-		// Identity command for the main tab. CurrentMainPage starts at 1, and the visibility flags
-		// below compare against the literals 1 to 3, which match ShowInfoPage, ShowHistoryPage and
-		// ShowSupportPage.
+		// Identity command for the main tab. CurrentMainPage starts at ShowInfoPage, and the
+		// visibility flags below compare against ShowInfoPage, ShowHistoryPage and ShowSupportPage.
 		this.SetMainTabPageCommand = ReactiveCommand.Create<int, int>(delegate(int a)
 		{
 			return a;
 		}, null);
 	
-		this.SetMainTabPageCommand.ToPropertyEx<ClientInfoViewModel, int>(this, _ => _.CurrentMainPage, 1, false, null);
-		this.WhenAnyValue<ClientInfoViewModel, int>(_ => _.CurrentMainPage).Select(a => a == 1).ToPropertyEx<ClientInfoViewModel, bool>(this, _ => _.InfoPageVisible, false, null);
-		this.WhenAnyValue<ClientInfoViewModel, int>(_ => _.CurrentMainPage).Select(a => a == 2).ToPropertyEx<ClientInfoViewModel, bool>(this, _ => _.HistoryPageVisible, false, null);
-		this.WhenAnyValue<ClientInfoViewModel, int>(_ => _.CurrentMainPage).Select(a => a == 3).ToPropertyEx<ClientInfoViewModel, bool>(this, _ => _.SupportPageVisible, false, null);
+		this.SetMainTabPageCommand.ToPropertyEx<ClientInfoViewModel, int>(this, _ => _.CurrentMainPage, ShowInfoPage, false, null);
+		this.WhenAnyValue<ClientInfoViewModel, int>(_ => _.CurrentMainPage).Select(a => a == ShowInfoPage).ToPropertyEx<ClientInfoViewModel, bool>(this, _ => _.InfoPageVisible, false, null);
+		this.WhenAnyValue<ClientInfoViewModel, int>(_ => _.CurrentMainPage).Select(a => a == ShowHistoryPage).ToPropertyEx<ClientInfoViewModel, bool>(this, _ => _.HistoryPageVisible, false, null);
+		this.WhenAnyValue<ClientInfoViewModel, int>(_ => _.CurrentMainPage).Select(a => a == ShowSupportPage).ToPropertyEx<ClientInfoViewModel, bool>(this, _ => _.SupportPageVisible, false, null);
 		
 		// The busy indicator covers client info and history loading, but not account deletion or
 		// navigation commands.
