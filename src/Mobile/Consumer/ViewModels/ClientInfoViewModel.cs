@@ -52,15 +52,15 @@ public class ClientInfoViewModel : InstallationViewModelBase
 				// 5th and 20 with no expiry, give Amount 30 and FirstExpirationSum 10.
 				var accounts = a.Accounts
 					.GroupBy(account => account.RightTypeId)
-					.Select(gr => new { gr, first = gr.OrderBy(p => p.Right.To ?? DateTimeOffset.MaxValue)
+					.Select(gr => new { gr, earliest = gr.OrderBy(p => p.Right.To ?? DateTimeOffset.MaxValue)
 						.FirstOrDefault() })
 					.Select(s => new { s, first = s.gr.First() })
 					.Select(t => new AccountViewModel
 					{
 						Amount = t.s.gr.Sum(x => x.Amount),
 						Name = t.first.Name,
-						FirstExpiration = t.s.first?.Right.To,
-						FirstExpirationSum = t.s.first?.Amount,
+						FirstExpiration = t.s.earliest?.Right.To,
+						FirstExpirationSum = t.s.earliest?.Amount,
 						Order = t.first.Order,
 						GoodTypeSymbol = t.first.GoodType.Symbol
 					})
@@ -81,8 +81,8 @@ public class ClientInfoViewModel : InstallationViewModelBase
 						// The expiry suffix is added only when the group has at least one dated
 						// account, because a group with no dated accounts still picks an account
 						// but its To is null.
-						var date = account.FirstExpiration != null ? $"({account.FirstExpiration:dd.MM.yy} {Properties.Resources.Expire} {account.FirstExpirationSum:n2}{account.GoodTypeSymbol})" : "";
-						sb.AppendLine($"{account.Name} {account.Amount:n2}{account.GoodTypeSymbol} {date}");
+						var expiry = account.FirstExpiration != null ? $"({account.FirstExpiration:dd.MM.yy} {Properties.Resources.Expire} {account.FirstExpirationSum:n2}{account.GoodTypeSymbol})" : "";
+						sb.AppendLine($"{account.Name} {account.Amount:n2}{account.GoodTypeSymbol} {expiry}");
 					}
 				}
 
@@ -92,12 +92,12 @@ public class ClientInfoViewModel : InstallationViewModelBase
 		// This one observable drives both the ShowAllAccounts flag and the ShowAllAccountsCommand
 		// canExecute. It is true only with more than one raw account, not more than one group, so
 		// two accounts of one type still enable the full list.
-		IObservable<bool> observable = this.WhenAnyValue<ClientInfoViewModel, GetClientInfoResponce>(_ => _.ClientInfo).Where(a => a != null).Select(a => a.Accounts.Count() > 1);
+		IObservable<bool> hasSeveralAccounts = this.WhenAnyValue<ClientInfoViewModel, GetClientInfoResponce>(_ => _.ClientInfo).Where(a => a != null).Select(a => a.Accounts.Count() > 1);
 
-		observable.ToPropertyEx<ClientInfoViewModel, bool>(this, _ => _.ShowAllAccounts, false, null);
+		hasSeveralAccounts.ToPropertyEx<ClientInfoViewModel, bool>(this, _ => _.ShowAllAccounts, false, null);
 
 		this.ShowAllAccountsCommand = ReactiveCommand.Create<ViewModelBase>(() => 
-			new ClientAccountsViewModel(Installation, ClientInfo), observable);
+			new ClientAccountsViewModel(Installation, ClientInfo), hasSeveralAccounts);
 		
 		this.WhenAnyValue<ClientInfoViewModel, GetClientInfoResponce>(_ => _.ClientInfo).WhereNotNull().Select(a => a.Cards.Where(c => c.IsVirtual != true).OrderBy(c => (c.EmissionType != CardEmissionType.RfidWright) ? 1 : 0).ThenBy(c => c.SellDate).FirstOrDefault()).ToPropertyEx<ClientInfoViewModel, CardView>(this, _ => _.PrimaryCard, false, null);
 		this.WhenAnyValue<ClientInfoViewModel, CardView>(_ => _.PrimaryCard).Select(a => a != null).ToPropertyEx<ClientInfoViewModel, bool>(this, _ => _.HasPrimaryCard, false, null);
@@ -144,8 +144,8 @@ public class ClientInfoViewModel : InstallationViewModelBase
 		this.ReloadHistoryCommand = ReactiveCommand.CreateFromTask(async (Unit a) =>
 		{
 			IEnumerable<BuyOperation> buyOpers = await Client.GetBuyOperationsAsync("123", DateTimeOffset.Now.AddDays(-10), DateTimeOffset.Now.AddDays(1), InstallationId);
-			IEnumerable<ServiceOperation> item = await Client.GetServiceOperationsAsync("123", DateTimeOffset.Now.AddDays(-10), DateTimeOffset.Now.AddDays(1), InstallationId);
-			return (buyOpers, item);
+			IEnumerable<ServiceOperation> serviceOpers = await Client.GetServiceOperationsAsync("123", DateTimeOffset.Now.AddDays(-10), DateTimeOffset.Now.AddDays(1), InstallationId);
+			return (buyOpers, serviceOpers);
 		});
 
 		this.ReloadHistoryCommand.Select(a => from x in a.Item1 orderby x.InstallationTime descending select new HistoryOperationViewModel(x)).ToPropertyEx<ClientInfoViewModel, IEnumerable<HistoryOperationViewModel>>(this, _ => _.BuyOperations, Enumerable.Empty<HistoryOperationViewModel>(), false, null);
@@ -231,9 +231,9 @@ public class ClientInfoViewModel : InstallationViewModelBase
 	/// </summary>
 	private async Task<bool> DropAccount()
 	{
-		var logout = await Application.Current.MainPage.DisplayAlert(Properties.Resources.DeleteAccount, string.Format(Properties.Resources.AttentionAfterDeleting, DateTime.Today.AddDays(2)),
+		var confirmed = await Application.Current.MainPage.DisplayAlert(Properties.Resources.DeleteAccount, string.Format(Properties.Resources.AttentionAfterDeleting, DateTime.Today.AddDays(2)),
 			Properties.Resources.Delete, Properties.Resources.Cancel);
-		if (logout == false)
+		if (confirmed == false)
 		{
 			return false;
 		}
