@@ -2,6 +2,7 @@ using Sydatra.Api.Client;
 using Sydatra.Mobile.Consumer.Properties;
 using Newtonsoft.Json;
 using PhoneNumbers;
+using System.Net;
 using System.Text;
 
 namespace Sydatra.Mobile.Consumer;
@@ -87,7 +88,7 @@ internal static class Tools
         if (ex is SwaggerException swaggerException)
         {
             // 503 gets a fixed localized text instead of the server body.
-            if (swaggerException.StatusCode == 503)
+            if (swaggerException.StatusCode == (int)HttpStatusCode.ServiceUnavailable)
             {
                 AddSingle(sb, added, Resources.ServiceIsTemporaryUnavailablePleaseTryAgainLater);
                 return;

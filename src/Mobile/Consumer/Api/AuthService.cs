@@ -71,7 +71,7 @@ namespace Sydatra.Mobile.Consumer.Api
         {
             // Only a 400 body is parsed as AuthError. Any other status gives a null error and the
             // generic formatted message.
-            AuthError? err = status == 400 ? JsonConvert.DeserializeObject<AuthError>(body) : null;
+            AuthError? err = status == (int)HttpStatusCode.BadRequest ? JsonConvert.DeserializeObject<AuthError>(body) : null;
             return new AuthException(GetExceptionMessage(status, err, isPin), err, status);
         }
 
