@@ -69,8 +69,7 @@ namespace Sydatra.Mobile.Consumer.ViewModels
                     // reuse it instead of creating another order.
                     if (OrderId is not { } orderId)
                     {
-                        var orderIsCreated = await client.RegiserOrderAsync(new RegisterOrderRequest("132", null, installationId, null, DateTimeOffset.Now));
-                        orderId = orderIsCreated.Id;
+                        orderId = (await client.RegiserOrderAsync(new RegisterOrderRequest("132", null, installationId, null, DateTimeOffset.Now))).Id;
 
                         OrderId = orderId;
                     }

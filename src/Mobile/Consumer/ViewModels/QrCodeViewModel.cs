@@ -17,11 +17,11 @@ namespace Sydatra.Mobile.Consumer.ViewModels
 
             // ECC level Q tolerates roughly a quarter of the code being damaged; GetGraphic uses
             // 10 pixels per module and draws the quiet zone.
-            var gr = new QRCodeGenerator();
-            var qrCode = gr.CreateQrCode(clientInfo.QrCode, QRCodeGenerator.ECCLevel.Q);
-            var qrCode1 = new PngByteQRCode(qrCode);
+            var generator = new QRCodeGenerator();
+            var qrCode = generator.CreateQrCode(clientInfo.QrCode, QRCodeGenerator.ECCLevel.Q);
+            var pngQrCode = new PngByteQRCode(qrCode);
 
-            QrImage = qrCode1.GetGraphic( 10, true);
+            QrImage = pngQrCode.GetGraphic( 10, true);
 
             // Tickets are read once at construction since ClientInfo never changes; an empty list
             // disables the tickets command.

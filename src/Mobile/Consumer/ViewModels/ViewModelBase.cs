@@ -93,10 +93,8 @@ namespace Sydatra.Mobile.Consumer.ViewModels
             GoHomeCommand = ReactiveCommand.Create(() => GetLoggedBavigationStack(Settings));
             StartCommand = ReactiveCommand.Create(() => authService.IsAuthorized);
 
-            OpenUrlCommand = ReactiveCommand.CreateFromTask<string, bool>(async x =>
+            OpenUrlCommand = ReactiveCommand.CreateFromTask<string, bool>(async uri =>
             {
-                var uri = x;
-
                 // The system launcher is tried first; the fallbacks below run only when it fails
                 // and the string parses as an absolute URI.
                 bool success = await Launcher.TryOpenAsync(uri);

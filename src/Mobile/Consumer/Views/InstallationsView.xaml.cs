@@ -15,10 +15,9 @@ public partial class InstallationsView : ContentPageBase<InstallationsViewModel>
         // Cast holds because the ListView's items come from Installations, bound as
         // InstallationInfo.
         var i = (SydatraClient.InstallationInfo)e.Item;
-        var m = new ClientInfoViewModel(i.Id);
         // Execute returns a cold observable; without Subscribe the navigation command would never
         // run.
-        ViewModel.NavigateCommand.Execute(m).Subscribe();
+        ViewModel.NavigateCommand.Execute(new ClientInfoViewModel(i.Id)).Subscribe();
 
     }
 
