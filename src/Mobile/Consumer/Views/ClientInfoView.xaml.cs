@@ -19,16 +19,16 @@ public partial class ClientInfoView : ContentPageBase<ClientInfoViewModel>
     {
         // The same local holds the view model first and then the installation, so each cast below
         // has to match what the local holds at that step.
-        object obj = (object)a;
-        if ((object)a != null)
+        object obj = a;
+        if (a != null)
         {
             // Null-checking Installation here stops the name read below from throwing when the
             // view model exists but has no installation yet.
-            obj = (object)((ClientInfoViewModel)obj).Installation;
+            obj = ((ClientInfoViewModel)obj).Installation;
             if (obj != null)
                 return (((global::Sydatra.Api.Client.InstallationInfo)obj).Name, true);
         }
-        return ((string)null, false);
+        return (null, false);
     }
 
     /// <summary>
@@ -60,11 +60,9 @@ public partial class ClientInfoView : ContentPageBase<ClientInfoViewModel>
     private static (bool Value, bool Found) GetInfoPageVisible(
       global::Sydatra.Mobile.Consumer.ViewModels.ClientInfoViewModel a)
     {
-        ClientInfoViewModel obj1 = a;
-        if ((object)a != null)
+        if (a != null)
         {
-            bool obj2 = obj1.InfoPageVisible;
-            return (obj2, true);
+            return (a.InfoPageVisible, true);
         }
         return (false, false);
     }
@@ -85,11 +83,9 @@ public partial class ClientInfoView : ContentPageBase<ClientInfoViewModel>
     private static (bool Value, bool Found) GetAllowAccount(
       global::Sydatra.Mobile.Consumer.ViewModels.ClientInfoViewModel a)
     {
-        ClientInfoViewModel obj1 = a;
-        if ((object)a != null)
+        if (a != null)
         {
-            bool obj2 = obj1.AllowAccount;
-            return (obj2, true);
+            return (a.AllowAccount, true);
         }
         return (false, false);
     }
@@ -108,14 +104,14 @@ public partial class ClientInfoView : ContentPageBase<ClientInfoViewModel>
       global::Sydatra.Mobile.Consumer.ViewModels.ClientInfoViewModel a)
     {
         // As in GetInstallationName, one local holds the view model first and then the card.
-        object obj = (object)a;
-        if ((object)a != null)
+        object obj = a;
+        if (a != null)
         {
-            obj = (object)((ClientInfoViewModel)obj).PrimaryCard;
+            obj = ((ClientInfoViewModel)obj).PrimaryCard;
             if (obj != null)
                 return (((global::Sydatra.Api.Client.Card)obj).Code, true);
         }
-        return ((string)null, false);
+        return (null, false);
     }
 
     private static global::Sydatra.Mobile.Consumer.ViewModels.ClientInfoViewModel PrimaryCardCodeSource(
@@ -141,11 +137,9 @@ public partial class ClientInfoView : ContentPageBase<ClientInfoViewModel>
     private static (bool Value, bool Found) GetHasPrimaryCard(
       global::Sydatra.Mobile.Consumer.ViewModels.ClientInfoViewModel a)
     {
-        ClientInfoViewModel obj1 = a;
-        if ((object)a != null)
+        if (a != null)
         {
-            bool obj2 = obj1.HasPrimaryCard;
-            return (obj2, true);
+            return (a.HasPrimaryCard, true);
         }
         return (false, false);
     }
@@ -163,13 +157,11 @@ public partial class ClientInfoView : ContentPageBase<ClientInfoViewModel>
     private static (string Text, bool Found) GetAccountText(
       global::Sydatra.Mobile.Consumer.ViewModels.ClientInfoViewModel a)
     {
-        ClientInfoViewModel obj1 = a;
-        if ((object)a != null)
+        if (a != null)
         {
-            string obj2 = obj1.AccountText;
-            return (obj2, true);
+            return (a.AccountText, true);
         }
-        return ((string)null, false);
+        return (null, false);
     }
 
     private static global::Sydatra.Mobile.Consumer.ViewModels.ClientInfoViewModel AccountTextSource(
@@ -185,11 +177,9 @@ public partial class ClientInfoView : ContentPageBase<ClientInfoViewModel>
     private static (ReactiveUI.ReactiveCommand<Unit, global::Sydatra.Mobile.Consumer.ViewModels.ViewModelBase> Value, bool Found) GetAccrueAccountCommand(
       global::Sydatra.Mobile.Consumer.ViewModels.ClientInfoViewModel a)
     {
-        ClientInfoViewModel obj1 = a;
-        if ((object)a != null)
+        if (a != null)
         {
-            ReactiveUI.ReactiveCommand<Unit, global::Sydatra.Mobile.Consumer.ViewModels.ViewModelBase> obj2 = obj1.AccrueAccountCommand;
-            return (obj2, true);
+            return (a.AccrueAccountCommand, true);
         }
         return (null, false);
     }
@@ -207,11 +197,9 @@ public partial class ClientInfoView : ContentPageBase<ClientInfoViewModel>
     private static (bool Value, bool Found) GetAllowAccount2(
       global::Sydatra.Mobile.Consumer.ViewModels.ClientInfoViewModel a)
     {
-        ClientInfoViewModel obj1 = a;
-        if ((object)a != null)
+        if (a != null)
         {
-            bool obj2 = obj1.AllowAccount;
-            return (obj2, true);
+            return (a.AllowAccount, true);
         }
         return (false, false);
     }
@@ -229,14 +217,14 @@ public partial class ClientInfoView : ContentPageBase<ClientInfoViewModel>
     private static (string Text, bool Found) GetPrimaryCardCode2(
       global::Sydatra.Mobile.Consumer.ViewModels.ClientInfoViewModel a)
     {
-        object obj = (object)a;
-        if ((object)a != null)
+        object obj = a;
+        if (a != null)
         {
-            obj = (object)((ClientInfoViewModel)obj).PrimaryCard;
+            obj = ((ClientInfoViewModel)obj).PrimaryCard;
             if (obj != null)
                 return (((global::Sydatra.Api.Client.Card)obj).Code, true);
         }
-        return ((string)null, false);
+        return (null, false);
     }
 
     private static global::Sydatra.Mobile.Consumer.ViewModels.ClientInfoViewModel PrimaryCardCodeSource2(
@@ -260,11 +248,9 @@ public partial class ClientInfoView : ContentPageBase<ClientInfoViewModel>
     private static (bool Value, bool Found) GetHasPrimaryCard2(
       global::Sydatra.Mobile.Consumer.ViewModels.ClientInfoViewModel a)
     {
-        ClientInfoViewModel obj1 = a;
-        if ((object)a != null)
+        if (a != null)
         {
-            bool obj2 = obj1.HasPrimaryCard;
-            return (obj2, true);
+            return (a.HasPrimaryCard, true);
         }
         return (false, false);
     }
@@ -281,11 +267,9 @@ public partial class ClientInfoView : ContentPageBase<ClientInfoViewModel>
     private static (ReactiveUI.ReactiveCommand<Unit, global::Sydatra.Mobile.Consumer.ViewModels.ViewModelBase> Value, bool Found) GetShowQrCommand(
       global::Sydatra.Mobile.Consumer.ViewModels.ClientInfoViewModel a)
     {
-        ClientInfoViewModel obj1 = a;
-        if ((object)a != null)
+        if (a != null)
         {
-            ReactiveUI.ReactiveCommand<Unit, global::Sydatra.Mobile.Consumer.ViewModels.ViewModelBase> obj2 = obj1.ShowQrCommand;
-            return (obj2, true);
+            return (a.ShowQrCommand, true);
         }
         return (null, false);
     }
@@ -302,11 +286,9 @@ public partial class ClientInfoView : ContentPageBase<ClientInfoViewModel>
     private static (bool Value, bool Found) GetAllowTickets(
       global::Sydatra.Mobile.Consumer.ViewModels.ClientInfoViewModel a)
     {
-        ClientInfoViewModel obj1 = a;
-        if ((object)a != null)
+        if (a != null)
         {
-            bool obj2 = obj1.AllowTickets;
-            return (obj2, true);
+            return (a.AllowTickets, true);
         }
         return (false, false);
     }
@@ -324,11 +306,9 @@ public partial class ClientInfoView : ContentPageBase<ClientInfoViewModel>
     private static (ReactiveUI.ReactiveCommand<Unit, global::Sydatra.Mobile.Consumer.ViewModels.ViewModelBase> Value, bool Found) GetBuyTicketCommand(
       global::Sydatra.Mobile.Consumer.ViewModels.ClientInfoViewModel a)
     {
-        ClientInfoViewModel obj1 = a;
-        if ((object)a != null)
+        if (a != null)
         {
-            ReactiveUI.ReactiveCommand<Unit, global::Sydatra.Mobile.Consumer.ViewModels.ViewModelBase> obj2 = obj1.BuyTicketCommand;
-            return (obj2, true);
+            return (a.BuyTicketCommand, true);
         }
         return (null, false);
     }
@@ -342,11 +322,9 @@ public partial class ClientInfoView : ContentPageBase<ClientInfoViewModel>
     private static (ReactiveUI.ReactiveCommand<Unit, global::Sydatra.Mobile.Consumer.ViewModels.ViewModelBase> Value, bool Found) GetShowTicketsCommand(
       global::Sydatra.Mobile.Consumer.ViewModels.ClientInfoViewModel a)
     {
-        ClientInfoViewModel obj1 = a;
-        if ((object)a != null)
+        if (a != null)
         {
-            ReactiveUI.ReactiveCommand<Unit, global::Sydatra.Mobile.Consumer.ViewModels.ViewModelBase> obj2 = obj1.ShowTicketsCommand;
-            return (obj2, true);
+            return (a.ShowTicketsCommand, true);
         }
         return (null, false);
     }
@@ -363,11 +341,9 @@ public partial class ClientInfoView : ContentPageBase<ClientInfoViewModel>
     private static (bool Value, bool Found) GetShowAllAccounts(
       global::Sydatra.Mobile.Consumer.ViewModels.ClientInfoViewModel a)
     {
-        ClientInfoViewModel obj1 = a;
-        if ((object)a != null)
+        if (a != null)
         {
-            bool obj2 = obj1.ShowAllAccounts;
-            return (obj2, true);
+            return (a.ShowAllAccounts, true);
         }
         return (false, false);
     }
@@ -384,11 +360,9 @@ public partial class ClientInfoView : ContentPageBase<ClientInfoViewModel>
     private static (ReactiveUI.ReactiveCommand<Unit, global::Sydatra.Mobile.Consumer.ViewModels.ViewModelBase> Value, bool Found) GetShowAllAccountsCommand(
       global::Sydatra.Mobile.Consumer.ViewModels.ClientInfoViewModel a)
     {
-        ClientInfoViewModel obj1 = a;
-        if ((object)a != null)
+        if (a != null)
         {
-            ReactiveUI.ReactiveCommand<Unit, global::Sydatra.Mobile.Consumer.ViewModels.ViewModelBase> obj2 = obj1.ShowAllAccountsCommand;
-            return (obj2, true);
+            return (a.ShowAllAccountsCommand, true);
         }
         return (null, false);
     }
@@ -406,11 +380,9 @@ public partial class ClientInfoView : ContentPageBase<ClientInfoViewModel>
     private static (bool Value, bool Found) GetHistoryPageVisible(
       global::Sydatra.Mobile.Consumer.ViewModels.ClientInfoViewModel a)
     {
-        ClientInfoViewModel obj1 = a;
-        if ((object)a != null)
+        if (a != null)
         {
-            bool obj2 = obj1.HistoryPageVisible;
-            return (obj2, true);
+            return (a.HistoryPageVisible, true);
         }
         return (false, false);
     }
@@ -428,11 +400,9 @@ public partial class ClientInfoView : ContentPageBase<ClientInfoViewModel>
     private static (ReactiveUI.ReactiveCommand<int, int> Value, bool Found) GetSetHistoryTabPageCommand(
       global::Sydatra.Mobile.Consumer.ViewModels.ClientInfoViewModel a)
     {
-        ClientInfoViewModel obj1 = a;
-        if ((object)a != null)
+        if (a != null)
         {
-            ReactiveUI.ReactiveCommand<int, int> obj2 = obj1.SetHistoryTabPageCommand;
-            return (obj2, true);
+            return (a.SetHistoryTabPageCommand, true);
         }
         return (null, false);
     }
@@ -450,11 +420,9 @@ public partial class ClientInfoView : ContentPageBase<ClientInfoViewModel>
     private static (int Value, bool Found) GetShowAllPage(
       global::Sydatra.Mobile.Consumer.ViewModels.ClientInfoViewModel a)
     {
-        ClientInfoViewModel obj1 = a;
-        if ((object)a != null)
+        if (a != null)
         {
-            int obj2 = obj1.ShowAllPage;
-            return (obj2, true);
+            return (a.ShowAllPage, true);
         }
         return (0, false);
     }
@@ -472,11 +440,9 @@ public partial class ClientInfoView : ContentPageBase<ClientInfoViewModel>
     private static (ReactiveUI.ReactiveCommand<int, int> Value, bool Found) GetSetHistoryTabPageCommand2(
       global::Sydatra.Mobile.Consumer.ViewModels.ClientInfoViewModel a)
     {
-        ClientInfoViewModel obj1 = a;
-        if ((object)a != null)
+        if (a != null)
         {
-            ReactiveUI.ReactiveCommand<int, int> obj2 = obj1.SetHistoryTabPageCommand;
-            return (obj2, true);
+            return (a.SetHistoryTabPageCommand, true);
         }
         return (null, false);
     }
@@ -493,11 +459,9 @@ public partial class ClientInfoView : ContentPageBase<ClientInfoViewModel>
     private static (int Value, bool Found) GetShowBuyPage(
       global::Sydatra.Mobile.Consumer.ViewModels.ClientInfoViewModel a)
     {
-        ClientInfoViewModel obj1 = a;
-        if ((object)a != null)
+        if (a != null)
         {
-            int obj2 = obj1.ShowBuyPage;
-            return (obj2, true);
+            return (a.ShowBuyPage, true);
         }
         return (0, false);
     }
@@ -514,11 +478,9 @@ public partial class ClientInfoView : ContentPageBase<ClientInfoViewModel>
     private static (ReactiveUI.ReactiveCommand<int, int> Value, bool Found) GetSetHistoryTabPageCommand3(
       global::Sydatra.Mobile.Consumer.ViewModels.ClientInfoViewModel a)
     {
-        ClientInfoViewModel obj1 = a;
-        if ((object)a != null)
+        if (a != null)
         {
-            ReactiveUI.ReactiveCommand<int, int> obj2 = obj1.SetHistoryTabPageCommand;
-            return (obj2, true);
+            return (a.SetHistoryTabPageCommand, true);
         }
         return (null, false);
     }
@@ -535,11 +497,9 @@ public partial class ClientInfoView : ContentPageBase<ClientInfoViewModel>
     private static (int Value, bool Found) GetShowServicePage(
       global::Sydatra.Mobile.Consumer.ViewModels.ClientInfoViewModel a)
     {
-        ClientInfoViewModel obj1 = a;
-        if ((object)a != null)
+        if (a != null)
         {
-            int obj2 = obj1.ShowServicePage;
-            return (obj2, true);
+            return (a.ShowServicePage, true);
         }
         return (0, false);
     }
@@ -557,11 +517,9 @@ public partial class ClientInfoView : ContentPageBase<ClientInfoViewModel>
     private static (IEnumerable<global::Sydatra.Mobile.Consumer.ViewModels.HistoryOperationViewModel> Value, bool Found) GetCurrentHistoryOperations(
       global::Sydatra.Mobile.Consumer.ViewModels.ClientInfoViewModel a)
     {
-        ClientInfoViewModel obj1 = a;
-        if ((object)a != null)
+        if (a != null)
         {
-            IEnumerable<global::Sydatra.Mobile.Consumer.ViewModels.HistoryOperationViewModel> obj2 = obj1.CurrentHistoryOperations;
-            return (obj2, true);
+            return (a.CurrentHistoryOperations, true);
         }
         return (null, false);
     }
@@ -579,11 +537,9 @@ public partial class ClientInfoView : ContentPageBase<ClientInfoViewModel>
     private static (bool Value, bool Found) GetSupportPageVisible(
       global::Sydatra.Mobile.Consumer.ViewModels.ClientInfoViewModel a)
     {
-        ClientInfoViewModel obj1 = a;
-        if ((object)a != null)
+        if (a != null)
         {
-            bool obj2 = obj1.SupportPageVisible;
-            return (obj2, true);
+            return (a.SupportPageVisible, true);
         }
         return (false, false);
     }
@@ -601,11 +557,9 @@ public partial class ClientInfoView : ContentPageBase<ClientInfoViewModel>
     private static (ReactiveUI.ReactiveCommand<string, bool> Value, bool Found) GetOpenUrlCommand(
       global::Sydatra.Mobile.Consumer.ViewModels.ClientInfoViewModel a)
     {
-        ClientInfoViewModel obj1 = a;
-        if ((object)a != null)
+        if (a != null)
         {
-            ReactiveUI.ReactiveCommand<string, bool> obj2 = obj1.OpenUrlCommand;
-            return (obj2, true);
+            return (a.OpenUrlCommand, true);
         }
         return (null, false);
     }
@@ -623,13 +577,11 @@ public partial class ClientInfoView : ContentPageBase<ClientInfoViewModel>
     private static (string Value, bool Found) GetContactUrl(
       global::Sydatra.Mobile.Consumer.ViewModels.ClientInfoViewModel a)
     {
-        ClientInfoViewModel obj1 = a;
-        if ((object)a != null)
+        if (a != null)
         {
-            string obj2 = obj1.ContactUrl;
-            return (obj2, true);
+            return (a.ContactUrl, true);
         }
-        return ((string)null, false);
+        return (null, false);
     }
 
     private static global::Sydatra.Mobile.Consumer.ViewModels.ClientInfoViewModel ContactUrlSource(
@@ -641,13 +593,11 @@ public partial class ClientInfoView : ContentPageBase<ClientInfoViewModel>
     private static (string Value, bool Found) GetContactUrlText(
       global::Sydatra.Mobile.Consumer.ViewModels.ClientInfoViewModel a)
     {
-        ClientInfoViewModel obj1 = a;
-        if ((object)a != null)
+        if (a != null)
         {
-            string obj2 = obj1.ContactUrlText;
-            return (obj2, true);
+            return (a.ContactUrlText, true);
         }
-        return ((string)null, false);
+        return (null, false);
     }
 
     private static global::Sydatra.Mobile.Consumer.ViewModels.ClientInfoViewModel ContactUrlTextSource(
@@ -663,11 +613,9 @@ public partial class ClientInfoView : ContentPageBase<ClientInfoViewModel>
     private static (bool Value, bool Found) GetContactUrlVisible(
       global::Sydatra.Mobile.Consumer.ViewModels.ClientInfoViewModel a)
     {
-        ClientInfoViewModel obj1 = a;
-        if ((object)a != null)
+        if (a != null)
         {
-            bool obj2 = obj1.ContactUrlVisible;
-            return (obj2, true);
+            return (a.ContactUrlVisible, true);
         }
         return (false, false);
     }
@@ -681,11 +629,9 @@ public partial class ClientInfoView : ContentPageBase<ClientInfoViewModel>
     private static (ReactiveUI.ReactiveCommand<string, bool> Value, bool Found) GetOpenUrlCommand2(
       global::Sydatra.Mobile.Consumer.ViewModels.ClientInfoViewModel a)
     {
-        ClientInfoViewModel obj1 = a;
-        if ((object)a != null)
+        if (a != null)
         {
-            ReactiveUI.ReactiveCommand<string, bool> obj2 = obj1.OpenUrlCommand;
-            return (obj2, true);
+            return (a.OpenUrlCommand, true);
         }
         return (null, false);
     }
@@ -703,13 +649,11 @@ public partial class ClientInfoView : ContentPageBase<ClientInfoViewModel>
     private static (string Value, bool Found) GetContactEmailUrl(
       global::Sydatra.Mobile.Consumer.ViewModels.ClientInfoViewModel a)
     {
-        ClientInfoViewModel obj1 = a;
-        if ((object)a != null)
+        if (a != null)
         {
-            string obj2 = obj1.ContactEmailUrl;
-            return (obj2, true);
+            return (a.ContactEmailUrl, true);
         }
-        return ((string)null, false);
+        return (null, false);
     }
 
     private static global::Sydatra.Mobile.Consumer.ViewModels.ClientInfoViewModel ContactEmailUrlSource(
@@ -721,13 +665,11 @@ public partial class ClientInfoView : ContentPageBase<ClientInfoViewModel>
     private static (string Value, bool Found) GetContactEmail(
       global::Sydatra.Mobile.Consumer.ViewModels.ClientInfoViewModel a)
     {
-        ClientInfoViewModel obj1 = a;
-        if ((object)a != null)
+        if (a != null)
         {
-            string obj2 = obj1.ContactEmail;
-            return (obj2, true);
+            return (a.ContactEmail, true);
         }
-        return ((string)null, false);
+        return (null, false);
     }
 
     private static global::Sydatra.Mobile.Consumer.ViewModels.ClientInfoViewModel ContactEmailSource(
@@ -742,11 +684,9 @@ public partial class ClientInfoView : ContentPageBase<ClientInfoViewModel>
     private static (bool Value, bool Found) GetContactEmailVisible(
       global::Sydatra.Mobile.Consumer.ViewModels.ClientInfoViewModel a)
     {
-        ClientInfoViewModel obj1 = a;
-        if ((object)a != null)
+        if (a != null)
         {
-            bool obj2 = obj1.ContactEmailVisible;
-            return (obj2, true);
+            return (a.ContactEmailVisible, true);
         }
         return (false, false);
     }
@@ -764,11 +704,9 @@ public partial class ClientInfoView : ContentPageBase<ClientInfoViewModel>
     private static (ReactiveUI.ReactiveCommand<string, bool> Value, bool Found) GetPhoneCallCommand(
       global::Sydatra.Mobile.Consumer.ViewModels.ClientInfoViewModel a)
     {
-        ClientInfoViewModel obj1 = a;
-        if ((object)a != null)
+        if (a != null)
         {
-            ReactiveUI.ReactiveCommand<string, bool> obj2 = obj1.PhoneCallCommand;
-            return (obj2, true);
+            return (a.PhoneCallCommand, true);
         }
         return (null, false);
     }
@@ -786,13 +724,11 @@ public partial class ClientInfoView : ContentPageBase<ClientInfoViewModel>
     private static (string Value, bool Found) GetContactPhone(
       global::Sydatra.Mobile.Consumer.ViewModels.ClientInfoViewModel a)
     {
-        ClientInfoViewModel obj1 = a;
-        if ((object)a != null)
+        if (a != null)
         {
-            string obj2 = obj1.ContactPhone;
-            return (obj2, true);
+            return (a.ContactPhone, true);
         }
-        return ((string)null, false);
+        return (null, false);
     }
 
     private static global::Sydatra.Mobile.Consumer.ViewModels.ClientInfoViewModel ContactPhoneSource(
@@ -804,13 +740,11 @@ public partial class ClientInfoView : ContentPageBase<ClientInfoViewModel>
     private static (string Value, bool Found) GetContactPhone2(
       global::Sydatra.Mobile.Consumer.ViewModels.ClientInfoViewModel a)
     {
-        ClientInfoViewModel obj1 = a;
-        if ((object)a != null)
+        if (a != null)
         {
-            string obj2 = obj1.ContactPhone;
-            return (obj2, true);
+            return (a.ContactPhone, true);
         }
-        return ((string)null, false);
+        return (null, false);
     }
 
     private static global::Sydatra.Mobile.Consumer.ViewModels.ClientInfoViewModel ContactPhoneSource2(
@@ -825,11 +759,9 @@ public partial class ClientInfoView : ContentPageBase<ClientInfoViewModel>
     private static (bool Value, bool Found) GetContactPhoneVisible(
       global::Sydatra.Mobile.Consumer.ViewModels.ClientInfoViewModel a)
     {
-        ClientInfoViewModel obj1 = a;
-        if ((object)a != null)
+        if (a != null)
         {
-            bool obj2 = obj1.ContactPhoneVisible;
-            return (obj2, true);
+            return (a.ContactPhoneVisible, true);
         }
         return (false, false);
     }
@@ -843,11 +775,9 @@ public partial class ClientInfoView : ContentPageBase<ClientInfoViewModel>
     private static (ReactiveUI.ReactiveCommand<string, bool> Value, bool Found) GetOpenUrlCommand3(
       global::Sydatra.Mobile.Consumer.ViewModels.ClientInfoViewModel a)
     {
-        ClientInfoViewModel obj1 = a;
-        if ((object)a != null)
+        if (a != null)
         {
-            ReactiveUI.ReactiveCommand<string, bool> obj2 = obj1.OpenUrlCommand;
-            return (obj2, true);
+            return (a.OpenUrlCommand, true);
         }
         return (null, false);
     }
@@ -865,13 +795,11 @@ public partial class ClientInfoView : ContentPageBase<ClientInfoViewModel>
     private static (string Value, bool Found) GetInstallationUrl(
       global::Sydatra.Mobile.Consumer.ViewModels.ClientInfoViewModel a)
     {
-        ClientInfoViewModel obj1 = a;
-        if ((object)a != null)
+        if (a != null)
         {
-            string obj2 = obj1.InstallationUrl;
-            return (obj2, true);
+            return (a.InstallationUrl, true);
         }
-        return ((string)null, false);
+        return (null, false);
     }
 
     private static global::Sydatra.Mobile.Consumer.ViewModels.ClientInfoViewModel InstallationUrlSource(
@@ -886,11 +814,9 @@ public partial class ClientInfoView : ContentPageBase<ClientInfoViewModel>
     private static (bool Value, bool Found) GetInstallationUrlVisible(
       global::Sydatra.Mobile.Consumer.ViewModels.ClientInfoViewModel a)
     {
-        ClientInfoViewModel obj1 = a;
-        if ((object)a != null)
+        if (a != null)
         {
-            bool obj2 = obj1.InstallationUrlVisible;
-            return (obj2, true);
+            return (a.InstallationUrlVisible, true);
         }
         return (false, false);
     }
@@ -904,11 +830,9 @@ public partial class ClientInfoView : ContentPageBase<ClientInfoViewModel>
     private static (ReactiveUI.ReactiveCommand<string, bool> Value, bool Found) GetOpenUrlCommand4(
       global::Sydatra.Mobile.Consumer.ViewModels.ClientInfoViewModel a)
     {
-        ClientInfoViewModel obj1 = a;
-        if ((object)a != null)
+        if (a != null)
         {
-            ReactiveUI.ReactiveCommand<string, bool> obj2 = obj1.OpenUrlCommand;
-            return (obj2, true);
+            return (a.OpenUrlCommand, true);
         }
         return (null, false);
     }
@@ -926,13 +850,11 @@ public partial class ClientInfoView : ContentPageBase<ClientInfoViewModel>
     private static (string Value, bool Found) GetContactGeoUrl(
       global::Sydatra.Mobile.Consumer.ViewModels.ClientInfoViewModel a)
     {
-        ClientInfoViewModel obj1 = a;
-        if ((object)a != null)
+        if (a != null)
         {
-            string obj2 = obj1.ContactGeoUrl;
-            return (obj2, true);
+            return (a.ContactGeoUrl, true);
         }
-        return ((string)null, false);
+        return (null, false);
     }
 
     private static global::Sydatra.Mobile.Consumer.ViewModels.ClientInfoViewModel ContactGeoUrlSource(
@@ -948,11 +870,9 @@ public partial class ClientInfoView : ContentPageBase<ClientInfoViewModel>
     private static (bool Value, bool Found) GetContactGeoVisible(
       global::Sydatra.Mobile.Consumer.ViewModels.ClientInfoViewModel a)
     {
-        ClientInfoViewModel obj1 = a;
-        if ((object)a != null)
+        if (a != null)
         {
-            bool obj2 = obj1.ContactGeoVisible;
-            return (obj2, true);
+            return (a.ContactGeoVisible, true);
         }
         return (false, false);
     }
