@@ -20,9 +20,9 @@ internal class PayWebViewClient : Platform.MauiWebViewClient
     {
         // True means the link was consumed (an app was started, or none was found and a toast was
         // shown), so the web view must not load it itself.
-        var isStartService = WebPayHelper.OpenUrl(request.Url.ToString());
-        if (isStartService)
-            return isStartService;
+        var handled = WebPayHelper.OpenUrl(request.Url.ToString());
+        if (handled)
+            return handled;
         return base.ShouldOverrideUrlLoading(view, request);
     }
 }
