@@ -32,4 +32,12 @@ public class ApiModelsTests
         Assert.Null(release.Ids);
         Assert.Null(release.ServiceId);
     }
+
+    [Fact]
+    public void AReportLineReadsBackThroughItsBase()
+    {
+        var line = CashdeskReportLineBase.FromJson("{\"cashdeskId\":2,\"cashdeskName\":\"Desk 2\",\"installationId\":3,\"installationName\":\"Aqua Park\"}");
+        Assert.Equal((2, "Desk 2", 3, "Aqua Park"), (line.CashdeskId, line.CashdeskName, line.InstallationId, line.InstallationName));
+        Assert.Equal(3, ReportLineBase.FromJson(line.ToJson()).InstallationId);
+    }
 }

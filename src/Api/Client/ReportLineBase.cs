@@ -1,7 +1,7 @@
 namespace Sydatra.Api.Client
 {
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "9.11.0.0 (Newtonsoft.Json v13.0.1.0)")]
-    public abstract class ReportLineBase
+    public class ReportLineBase
     {
         [Newtonsoft.Json.JsonProperty(PropertyName = "installationId", Required = Newtonsoft.Json.Required.Always)]
         public int InstallationId { get; }
