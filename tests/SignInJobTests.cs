@@ -3,6 +3,7 @@ using System.Windows.Input;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Http;
 using Phone;
+using Sydatra.Mobile.Consumer;
 using Sydatra.Mobile.Consumer.Api;
 using Sydatra.Mobile.Consumer.ViewModels;
 using Sydatra.Mobile.Consumer.Views;
@@ -51,7 +52,11 @@ public class SignInJobTests(ServerFixture s)
     public async Task WaitsForTheNetworkThenGoesOn()
     {
         using var phone = await s.StartSignedInAsync("+79161110002", 1, 1);
-        await phone.WaitFor(p => p is ClientInfoView);
+        var page = await phone.WaitFor(p => p is ClientInfoView);
+        var app = (AppBootstrapper)Splat.Locator.Current.GetService(typeof(ReactiveUI.IScreen))!;
+        await phone.Run(() => { app.OnStop(); app.OnStart(); });  // a later start on full access keeps the page
+        await Task.Delay(500);
+        Assert.Same(page, await phone.Run(() => phone.Page));
         phone.Internet = false;
         var vm = (ConnectivityViewModel)(await phone.WaitFor(p => p is ConnectivityView)).BindingContext;
         await phone.WaitFor(_ => vm.NetworkAccessDescr == string.Format(R("NoInternetConnectuionStatus0"), "None"));

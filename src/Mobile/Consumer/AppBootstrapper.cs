@@ -100,10 +100,12 @@ public sealed class AppBootstrapper : ReactiveObject, IScreen
         if (_connectivityChangedSubs is not null)
             return;
 
-        // Every change, including a return to full access, navigates to the waiting screen unless
-        // it is already shown; the ConnectivityViewModel receives the same subject to watch for
+        // A loss of full access navigates to the waiting screen unless it is already shown; full
+        // access does so only while no page is shown yet, at the first start, so a later start
+        // keeps the user's pages. The ConnectivityViewModel receives the same subject to watch for
         // recovery.
         _connectivityChangedSubs = _connectivityChanged
+            .Where(a => a != NetworkAccess.Internet || _router.NavigationStack.Count == 0)
             .Where(_ => _router.GetCurrentViewModel() is not ConnectivityViewModel)
             .ObserveOn(RxApp.MainThreadScheduler)
             .Subscribe(_ =>
